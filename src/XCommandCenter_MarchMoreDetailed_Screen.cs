@@ -1,0 +1,150 @@
+using SimpleJson;
+
+/// <summary>
+/// Texts for the detailed march screen in the command center, plus a graded list of amount wordings
+/// that is built once.
+/// </summary>
+public class XCommandCenter_MarchMoreDetailed_Screen
+{
+	/// <summary>
+	/// This stays null until AmountGradation is first read. After that it holds the built array.
+	/// </summary>
+	private SimpleJson.JSONArray _AmountGradation;
+
+	public string TimeOfArrivalIsUnknown => (string)Language.listId["id2771"];
+
+	public string IsAttacking => (string)Language.listId["id2763"];
+
+	public string ReturnOfHero => (string)Language.listId["id7981"];
+
+	public string TotalNumberOfForces => (string)Language.listId["id2668"];
+
+	public string Owner => (string)Language.listId["id2665"];
+
+	public string YouAreAttackedByJarlN => (string)Language.listId["id6268"];
+
+	public string YouBeenAttackedBy => (string)Language.listId["id2770"];
+
+	public string YouSentReinforcementsToJarlN => (string)Language.listId["id6267"];
+
+	public string YouSentEspionageIntoCityJarlN => (string)Language.listId["id205"];
+
+	public string JarlNSentReinforcementToLocationN => (string)Language.listId["id209"];
+
+	public string SendingReinforcement => (string)Language.listId["id2758"];
+
+	public string ShowBonusesOfTroop => (string)Language.listId["id2669"];
+
+	public string YouBeenSentResources => (string)Language.listId["id2769"];
+
+	public string ImproveBuildingWatchTowerToGetInformationAboutEnemyTroopThatIsAttackingYou => (string)Language.listId["id2775"];
+
+	public string HideBonusesOfEnemyTroop => (string)Language.listId["id2764"];
+
+	public string Unknown => (string)Language.listId["id3316"];
+
+	public string OnslaughtOnLocationNIsPerformed => (string)Language.listId["id7706"];
+
+	public string Attack => (string)Language.listId["id2663"];
+
+	public string TroopReturnsFromCityJarlN => (string)Language.listId["id206"];
+
+	public string ShowBonusesOfEnemyTroop => (string)Language.listId["id2766"];
+
+	public string TroopOfEnemy => (string)Language.listId["id2773"];
+
+	public string Hero => (string)Language.listId["id2666"];
+
+	public string JarlNSentYouReinforcement => (string)Language.listId["id6269"];
+
+	public string NoDataOnTimeOfArrival => (string)Language.listId["id2774"];
+
+	public string YouAttackLocationN => (string)Language.listId["id204"];
+
+	public string ResourceProductionInLocationNInProgress => (string)Language.listId["id202"];
+
+	public string YourLocationNAttacksUnknownJarl => (string)Language.listId["id1813"];
+
+	public string TradeCaravanReturnsFromCityN => (string)Language.listId["id208"];
+
+	public string HideBonusesOfTroop => (string)Language.listId["id2670"];
+
+	public string Researches => (string)Language.listId["id2673"];
+
+	public string Target => (string)Language.listId["id2664"];
+
+	public string YouSentResourcesToJarlNInCityN => (string)Language.listId["id207"];
+
+	public string ToYouIsMovingReinforcement => (string)Language.listId["id2768"];
+
+	public string AttacksUnknownPlayer => (string)Language.listId["id2772"];
+
+	public string Troop => (string)Language.listId["id2667"];
+
+	/// <summary>
+	/// Little, Medium and Many use consecutive keys, id3332 to id3334. They are separate from the
+	/// ten entries in AmountGradation.
+	/// </summary>
+	public string Many => (string)Language.listId["id3334"];
+
+	public string ReinforceSendInLocationN => (string)Language.listId["id8152"];
+
+	public string YouAttackCityOfJarlN => (string)Language.listId["id6266"];
+
+	public string YouBeenAttacked => (string)Language.listId["id2762"];
+
+	public string SendingResources => (string)Language.listId["id2760"];
+
+	public string HeroBackAfterFightWithInvaders => (string)Language.listId["id7980"];
+
+	public string Espionage => (string)Language.listId["id2757"];
+
+	public string Buildings => (string)Language.listId["id2672"];
+
+	public string ReturnOfTroop => (string)Language.listId["id2761"];
+
+	public string ToGetMoreInformationAboutEnemyGoToWatchtowerAndUpgradeIt => (string)Language.listId["id6115"];
+
+	public string ImproveBuildingWatchTowerToGetInformationAboutPresenceOfHeroInTroopOfEnemyThatIsAttackingYou => (string)Language.listId["id2776"];
+
+	public string Sent => (string)Language.listId["id2767"];
+
+	public string Medium => (string)Language.listId["id3333"];
+
+	public string Little => (string)Language.listId["id3332"];
+
+	public string Resources => (string)Language.listId["id2759"];
+
+	public string TroopReturnsFromLocationN => (string)Language.listId["id203"];
+
+	public string UnknownCommander => (string)Language.listId["id825"];
+
+	public string ImproveBuildingWatchTowerToGetInformationAboutExactNumberOfTroopOfEnemyThatIsAttackingYou => (string)Language.listId["id2777"];
+
+	public string YourLocationNAttacksJarlN => (string)Language.listId["id199"];
+
+	public string SkillsOfHero => (string)Language.listId["id2671"];
+
+	public string JarlNSentYouResources => (string)Language.listId["id5835"];
+
+	/// <summary>
+	/// Ten amount wordings for keys id12692 to id12701, in key order, so index 0 is id12692 and
+	/// index 9 is id12701. Code that picks a step by index has to stay within 0 to 9.
+	/// </summary>
+	public SimpleJson.JSONArray AmountGradation
+	{
+		get
+		{
+			// The null test goes through JSONNode's equality operator because of the cast.
+			if ((JSONNode)_AmountGradation != (object)null)
+			{
+				return _AmountGradation;
+			}
+			// The array is built once and then reused. Texts loaded into it stay as they were at
+			// the first read.
+			_AmountGradation = new JSONArray();
+			Language.AddRange(_AmountGradation, "id12692,id12693,id12694,id12695,id12696,id12697,id12698,id12699,id12700,id12701");
+			return _AmountGradation;
+		}
+	}
+}

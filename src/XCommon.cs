@@ -1,0 +1,1294 @@
+using System;
+using System.Collections.Generic;
+
+/// <summary>
+/// Shared captions used across many screens. Every string property re-reads Language.listId on each
+/// access, so it reflects whatever table is loaded at that moment; nothing here caches strings. A
+/// key absent from the table fails inside the indexer, and a non-string value fails the cast, so
+/// each key must exist as a string in every language table.
+/// </summary>
+public class XCommon 
+{
+	/// <summary>
+	/// Backing store for Fractions; null means not built yet, and it is never reset to null
+	/// anywhere in this class.
+	/// </summary>
+	private SimpleJson.JSONArray _Fractions;
+
+	public string Teleport
+	{
+		// All properties follow this pattern: the key is the only link to the translation, so
+		// renaming a property is safe but changing its key changes the shown text.
+		get { return (string) Language.listId["id533"]; }
+	}
+
+	public string BuyAndApply
+	{
+		get { return (string) Language.listId["id513"]; }
+	}
+
+	public string Back
+	{
+		get { return (string) Language.listId["id541"]; }
+	}
+
+	public string Message
+	{
+		get { return (string) Language.listId["id2916"]; }
+	}
+
+	public string Bank
+	{
+		get { return (string) Language.listId["id1080"]; }
+	}
+
+	public string RemoveBuilding
+	{
+		get { return (string) Language.listId["id529"]; }
+	}
+
+	public string PointsOfLoyalty
+	{
+		get { return (string) Language.listId["id5834"]; }
+	}
+
+	public string Invate
+	{
+		get { return (string) Language.listId["id12152"]; }
+	}
+
+	public string Unlink
+	{
+		get { return (string) Language.listId["id1720"]; }
+	}
+
+	public string TimeLeft
+	{
+		get { return (string) Language.listId["id735"]; }
+	}
+
+	public string StartGame
+	{
+		get { return (string) Language.listId["id4991"]; }
+	}
+
+	public string btnCrush
+	{
+		get { return (string) Language.listId["id8291"]; }
+	}
+
+	public string Power
+	{
+		get { return (string) Language.listId["id5516"]; }
+	}
+
+	public string Deblock
+	{
+		get { return (string) Language.listId["id543"]; }
+	}
+
+	public string Information_btn
+	{
+		get { return (string) Language.listId["id697"]; }
+	}
+
+	public string Previous
+	{
+		get { return (string) Language.listId["id2332"]; }
+	}
+
+	public string Onslaught
+	{
+		get { return (string) Language.listId["id6217"]; }
+	}
+
+	public string Demolish_btn
+	{
+		get { return (string) Language.listId["id746"]; }
+	}
+
+	public string Take
+	{
+		get { return (string) Language.listId["id507"]; }
+	}
+
+	public string SendMarch
+	{
+		get { return (string) Language.listId["id518"]; }
+	}
+
+	public string DeleteReport
+	{
+		get { return (string) Language.listId["id2330"]; }
+	}
+
+	public string Craft
+	{
+		get { return (string) Language.listId["id2216"]; }
+	}
+
+	public string Attack
+	{
+		get { return (string) Language.listId["id501"]; }
+	}
+
+	public string ViewAllItems
+	{
+		get { return (string) Language.listId["id3453"]; }
+	}
+
+	public string Skills
+	{
+		get { return (string) Language.listId["id2598"]; }
+	}
+
+	public string ImproveNowResearches
+	{
+		get { return (string) Language.listId["id1031"]; }
+	}
+
+	public string Hire
+	{
+		get { return (string) Language.listId["id1825"]; }
+	}
+
+	public string Purchase
+	{
+		get { return (string) Language.listId["id5863"]; }
+	}
+
+	public string ChangeName
+	{
+		get { return (string) Language.listId["id2426"]; }
+	}
+
+	public string DeblockChosen
+	{
+		get { return (string) Language.listId["id2415"]; }
+	}
+
+	public string ImproveStorage
+	{
+		get { return (string) Language.listId["id1179"]; }
+	}
+
+	/// <summary>
+	/// Timer_Day, Timer_Hour, Timer_Minute, Timer_Second and Timer_Week use the consecutive keys
+	/// id2403 to id2407, with Timer_Week last.
+	/// </summary>
+	public string Timer_Day
+	{
+		get { return (string) Language.listId["id2403"]; }
+	}
+
+	public string KnowledgeBtn
+	{
+		get { return (string) Language.listId["id8083"]; }
+	}
+
+	public string Select
+	{
+		get { return (string) Language.listId["id6254"]; }
+	}
+
+	public string ChangeLanguage
+	{
+		get { return (string) Language.listId["id528"]; }
+	}
+
+	public string Alliance_btn
+	{
+		get { return (string) Language.listId["id724"]; }
+	}
+
+	public string MoreInfo
+	{
+		get { return (string) Language.listId["id7890"]; }
+	}
+
+	public string ChangeLook
+	{
+		get { return (string) Language.listId["id2853"]; }
+	}
+
+	public string Alliances
+	{
+		get { return (string) Language.listId["id500"]; }
+	}
+
+	public string Apply
+	{
+		get { return (string) Language.listId["id526"]; }
+	}
+
+	public string Mix
+	{
+		get { return (string) Language.listId["id522"]; }
+	}
+
+	public string SendBack
+	{
+		get { return (string) Language.listId["id2393"]; }
+	}
+
+	public string Delete
+	{
+		get { return (string) Language.listId["id536"]; }
+	}
+
+	public string Heal
+	{
+		get { return (string) Language.listId["id2263"]; }
+	}
+
+	public string Explore
+	{
+		get { return (string) Language.listId["id509"]; }
+	}
+
+	public string FullListNItems
+	{
+		get { return (string) Language.listId["id3454"]; }
+	}
+
+	public string Contains
+	{
+		get { return (string) Language.listId["id11873"]; }
+	}
+
+	public string MomentBtn
+	{
+		get { return (string) Language.listId["id8181"]; }
+	}
+
+	public string Alliance
+	{
+		get { return (string) Language.listId["id5886"]; }
+	}
+
+	public string ClanUstav
+	{
+		get { return (string) Language.listId["id12622"]; }
+	}
+
+	public string SendRequest
+	{
+		get { return (string) Language.listId["id2050"]; }
+	}
+
+	public string CitySkinCaption
+	{
+		get { return (string) Language.listId["id11484"]; }
+	}
+
+	public string Discuss
+	{
+		get { return (string) Language.listId["id3417"]; }
+	}
+
+	public string Loading
+	{
+		get { return (string) Language.listId["id8101"]; }
+	}
+
+	public string EquipHero
+	{
+		get { return (string) Language.listId["id226"]; }
+	}
+
+	public string ChooseSide
+	{
+		get { return (string) Language.listId["id737"]; }
+	}
+
+	public string Collect
+	{
+		get { return (string) Language.listId["id530"]; }
+	}
+
+	public string ToAttack
+	{
+		get { return (string) Language.listId["id502"]; }
+	}
+
+	public string Activate
+	{
+		get { return (string) Language.listId["id2929"]; }
+	}
+
+	public string SpeedUpOn
+	{
+		get { return (string) Language.listId["id7927"]; }
+	}
+
+	public string RejectApplication
+	{
+		get { return (string) Language.listId["id2144"]; }
+	}
+
+	public string Stone
+	{
+		get { return (string) Language.listId["id1143"]; }
+	}
+
+	public string Cancel
+	{
+		get { return (string) Language.listId["id515"]; }
+	}
+
+	public string Title
+	{
+		get { return (string) Language.listId["id6327"]; }
+	}
+
+	public string Start
+	{
+		get { return (string) Language.listId["id532"]; }
+	}
+
+	public string Processes
+	{
+		get { return (string) Language.listId["id11874"]; }
+	}
+
+	public string TakeOffFromHero
+	{
+		get { return (string) Language.listId["id227"]; }
+	}
+
+	public string Help
+	{
+		get { return (string) Language.listId["id1186"]; }
+	}
+
+	public string Metal
+	{
+		get { return (string) Language.listId["id1144"]; }
+	}
+
+	public string Rate
+	{
+		get { return (string) Language.listId["id6338"]; }
+	}
+
+	public string Priobrtesti_btn
+	{
+		get { return (string) Language.listId["id731"]; }
+	}
+
+	public string Remove
+	{
+		get { return (string) Language.listId["id6236"]; }
+	}
+
+	public string SetUp
+	{
+		get { return (string) Language.listId["id7508"]; }
+	}
+
+	public string Faction_btn
+	{
+		get { return (string) Language.listId["id828"]; }
+	}
+
+	public string WriteToLeader
+	{
+		get { return (string) Language.listId["id2215"]; }
+	}
+
+	public string Noo
+	{
+		get { return (string) Language.listId["id514"]; }
+	}
+
+	public string GameCenterBtn
+	{
+		get { return (string) Language.listId["id11530"]; }
+	}
+
+	public string DeleteContact
+	{
+		get { return (string) Language.listId["id2169"]; }
+	}
+
+	public string NoRunningProcesses
+	{
+		get { return (string) Language.listId["id11875"]; }
+	}
+
+	public string ClearBtn
+	{
+		get { return (string) Language.listId["id12027"]; }
+	}
+
+	public string Send
+	{
+		get { return (string) Language.listId["id517"]; }
+	}
+
+	public string TrainNow
+	{
+		get { return (string) Language.listId["id535"]; }
+	}
+
+	public string EnterText_Label
+	{
+		get { return (string) Language.listId["id717"]; }
+	}
+
+	public string Boosts
+	{
+		get { return (string) Language.listId["id977"]; }
+	}
+
+	public string Store
+	{
+		get { return (string) Language.listId["id1701"]; }
+	}
+
+	public string Facebook_label
+	{
+		get { return (string) Language.listId["id819"]; }
+	}
+
+	public string Copy
+	{
+		get { return (string) Language.listId["id2381"]; }
+	}
+
+	public string Next
+	{
+		get { return (string) Language.listId["id2331"]; }
+	}
+
+	public string Money
+	{
+		get { return (string) Language.listId["id1141"]; }
+	}
+
+	public string Kingdom
+	{
+		get { return (string) Language.listId["id6454"]; }
+	}
+
+	public string Improve
+	{
+		get { return (string) Language.listId["id537"]; }
+	}
+
+	public string Food
+	{
+		get { return (string) Language.listId["id1145"]; }
+	}
+
+	public string PrivacyPolicy
+	{
+		get { return (string) Language.listId["id2412"]; }
+	}
+
+	public string Yes
+	{
+		get { return (string) Language.listId["id506"]; }
+	}
+
+	public string Support
+	{
+		get { return (string) Language.listId["id3303"]; }
+	}
+
+	public string Timer_Hour
+	{
+		get { return (string) Language.listId["id2404"]; }
+	}
+
+	public string HowGetStoneBtn
+	{
+		get { return (string) Language.listId["id8178"]; }
+	}
+
+	public string Reconnaissance
+	{
+		get { return (string) Language.listId["id542"]; }
+	}
+
+	public string BuildNow
+	{
+		get { return (string) Language.listId["id525"]; }
+	}
+
+	public string Timer_Minute
+	{
+		get { return (string) Language.listId["id2405"]; }
+	}
+
+	public string Dismiss
+	{
+		get { return (string) Language.listId["id1821"]; }
+	}
+
+	public string SpeedUp
+	{
+		get { return (string) Language.listId["id539"]; }
+	}
+
+	public string Expand
+	{
+		get { return (string) Language.listId["id2016"]; }
+	}
+
+	public string HelpAll
+	{
+		get { return (string) Language.listId["id2104"]; }
+	}
+
+	public string ExploreNow
+	{
+		get { return (string) Language.listId["id510"]; }
+	}
+
+	public string btnBankRefresh
+	{
+		get { return (string) Language.listId["id12616"]; }
+	}
+
+	public string Silver
+	{
+		get { return (string) Language.listId["id1146"]; }
+	}
+
+	public string VipStatuses
+	{
+		get { return (string) Language.listId["id2582"]; }
+	}
+
+	public string Procure
+	{
+		get { return (string) Language.listId["id5862"]; }
+	}
+
+	public string ImproveNow
+	{
+		get { return (string) Language.listId["id538"]; }
+	}
+
+	public string LoadSet
+	{
+		get { return (string) Language.listId["id12816"]; }
+	}
+
+	public string Wood
+	{
+		get { return (string) Language.listId["id1142"]; }
+	}
+
+	public string FreeOfCharge
+	{
+		get { return (string) Language.listId["id2817"]; }
+	}
+
+	public string Form
+	{
+		get { return (string) Language.listId["id6298"]; }
+	}
+
+	public string CancelInvitation
+	{
+		get { return (string) Language.listId["id2059"]; }
+	}
+
+	public string Close
+	{
+		get { return (string) Language.listId["id1995"]; }
+	}
+
+	public string Units
+	{
+		get { return (string) Language.listId["id8114"]; }
+	}
+
+	public string Spy
+	{
+		get { return (string) Language.listId["id540"]; }
+	}
+
+	public string Restart
+	{
+		get { return (string) Language.listId["id519"]; }
+	}
+
+	public string AppointLeader
+	{
+		get { return (string) Language.listId["id2161"]; }
+	}
+
+	public string ResurrectionBtn
+	{
+		get { return (string) Language.listId["id8089"]; }
+	}
+
+	public string AcceptToClan
+	{
+		get { return (string) Language.listId["id2143"]; }
+	}
+
+	/// <summary>
+	/// Shares its caption role with Units but reads a different key, so the two can differ per
+	/// language.
+	/// </summary>
+	public string Units_Duplicate
+	{
+		get { return (string) Language.listId["id11512"]; }
+	}
+
+	public string Enter
+	{
+		get { return (string) Language.listId["id3464"]; }
+	}
+
+	public string GetMaterial
+	{
+		get { return (string) Language.listId["id1969"]; }
+	}
+
+	public string ChangeTitle
+	{
+		get { return (string) Language.listId["id2429"]; }
+	}
+
+	public string Assault
+	{
+		get { return (string) Language.listId["id544"]; }
+	}
+
+	public string MarkAsRead
+	{
+		get { return (string) Language.listId["id2230"]; }
+	}
+
+	public string RejectInvitation
+	{
+		get { return (string) Language.listId["id2284"]; }
+	}
+
+	public string Complete
+	{
+		get { return (string) Language.listId["id1811"]; }
+	}
+
+	public string Open
+	{
+		get { return (string) Language.listId["id2005"]; }
+	}
+
+	public string Timer_Second
+	{
+		get { return (string) Language.listId["id2406"]; }
+	}
+
+	public string ChangeIcon
+	{
+		get { return (string) Language.listId["id2427"]; }
+	}
+
+	public string Gold
+	{
+		get { return (string) Language.listId["id1711"]; }
+	}
+
+	public string WriteMessage
+	{
+		get { return (string) Language.listId["id2080"]; }
+	}
+
+	public string SelectAll
+	{
+		get { return (string) Language.listId["id505"]; }
+	}
+
+	public string Buy
+	{
+		get { return (string) Language.listId["id511"]; }
+	}
+
+	public string GroupOnFacebook
+	{
+		get { return (string) Language.listId["id2409"]; }
+	}
+
+	public string Hide
+	{
+		get { return (string) Language.listId["id2017"]; }
+	}
+
+	public string SkillBtn
+	{
+		get { return (string) Language.listId["id8082"]; }
+	}
+
+	public string KingdomsMapBtn
+	{
+		get { return (string) Language.listId["id11655"]; }
+	}
+
+	public string BuyVIP
+	{
+		get { return (string) Language.listId["id512"]; }
+	}
+
+	public string Save
+	{
+		get { return (string) Language.listId["id531"]; }
+	}
+
+	public string BuildingN
+	{
+		get { return (string) Language.listId["id691"]; }
+	}
+
+	public string Return
+	{
+		get { return (string) Language.listId["id641"]; }
+	}
+
+	public string GooglePlayBtn
+	{
+		get { return (string) Language.listId["id11529"]; }
+	}
+
+	public string RemoveSelected
+	{
+		get { return (string) Language.listId["id3463"]; }
+	}
+
+	public string Timer_Week
+	{
+		get { return (string) Language.listId["id2407"]; }
+	}
+
+	public string Use
+	{
+		get { return (string) Language.listId["id963"]; }
+	}
+
+	public string ChangePosition_Btn
+	{
+		get { return (string) Language.listId["id729"]; }
+	}
+
+	public string Hero
+	{
+		get { return (string) Language.listId["id5885"]; }
+	}
+
+	public string Selected
+	{
+		get { return (string) Language.listId["id804"]; }
+	}
+
+	public string Block
+	{
+		get { return (string) Language.listId["id503"]; }
+	}
+
+	public string GoTo
+	{
+		get { return (string) Language.listId["id520"]; }
+	}
+
+	public string Build
+	{
+		get { return (string) Language.listId["id524"]; }
+	}
+
+	public string DeblockAllUser_btn
+	{
+		get { return (string) Language.listId["id740"]; }
+	}
+
+	public string ReturnTo
+	{
+		get { return (string) Language.listId["id11876"]; }
+	}
+
+	public string Update
+	{
+		get { return (string) Language.listId["id4975"]; }
+	}
+
+	public string Done
+	{
+		get { return (string) Language.listId["id11497"]; }
+	}
+
+	public string Edit
+	{
+		get { return (string) Language.listId["id527"]; }
+	}
+
+	public string GoOn
+	{
+		get { return (string) Language.listId["id1812"]; }
+	}
+
+	public string Create
+	{
+		get { return (string) Language.listId["id1989"]; }
+	}
+
+	public string Link
+	{
+		get { return (string) Language.listId["id1717"]; }
+	}
+
+	public string Combine
+	{
+		get { return (string) Language.listId["id1968"]; }
+	}
+
+	public string Mark
+	{
+		get { return (string) Language.listId["id3409"]; }
+	}
+
+	public string Faction
+	{
+		get { return (string) Language.listId["id829"]; }
+	}
+
+	public string ChangeSkin
+	{
+		get { return (string) Language.listId["id11435"]; }
+	}
+
+	public string InformationAboutClan
+	{
+		get { return (string) Language.listId["id12621"]; }
+	}
+
+	public string Begin
+	{
+		get { return (string) Language.listId["id2578"]; }
+	}
+
+	public string Review
+	{
+		get { return (string) Language.listId["id2784"]; }
+	}
+
+	public string Search
+	{
+		get { return (string) Language.listId["id1185"]; }
+	}
+
+	public string Reinforcement
+	{
+		get { return (string) Language.listId["id523"]; }
+	}
+
+	public string ToSearch
+	{
+		get { return (string) Language.listId["id2846"]; }
+	}
+
+	public string ReplaceBtn
+	{
+		get { return (string) Language.listId["id11540"]; }
+	}
+
+	public string ImproveResearches
+	{
+		get { return (string) Language.listId["id1030"]; }
+	}
+
+	public string TimeDicreasedOn
+	{
+		get { return (string) Language.listId["id7928"]; }
+	}
+
+	public string SendMessage
+	{
+		get { return (string) Language.listId["id2254"]; }
+	}
+
+	public string Claim
+	{
+		get { return (string) Language.listId["id12608"]; }
+	}
+
+	public string FacebookBtn
+	{
+		get { return (string) Language.listId["id11528"]; }
+	}
+
+	public string Move
+	{
+		get { return (string) Language.listId["id521"]; }
+	}
+
+	public string InviteToClan
+	{
+		get { return (string) Language.listId["id2790"]; }
+	}
+
+	public string ContactSupportCaption
+	{
+		get { return (string) Language.listId["id12045"]; }
+	}
+
+	public string ChangeNameOfCity
+	{
+		get { return (string) Language.listId["id3151"]; }
+	}
+
+	public string Management
+	{
+		get { return (string) Language.listId["id2116"]; }
+	}
+
+	public string ToCity
+	{
+		get { return (string) Language.listId["id807"]; }
+	}
+
+	public string Random
+	{
+		get { return (string) Language.listId["id2034"]; }
+	}
+
+	public string HidePanel
+	{
+		get { return (string) Language.listId["id12620"]; }
+	}
+
+	public string Join
+	{
+		get { return (string) Language.listId["id2040"]; }
+	}
+
+	public string Maximum
+	{
+		get { return (string) Language.listId["id7933"]; }
+	}
+
+	public string Information
+	{
+		get { return (string) Language.listId["id2049"]; }
+	}
+
+	public string Free
+	{
+		get { return (string) Language.listId["id727"]; }
+	}
+
+	public string RestoreSavedAccountBtn
+	{
+		get { return (string) Language.listId["id11507"]; }
+	}
+
+	public string Participate
+	{
+		get { return (string) Language.listId["id6238"]; }
+	}
+
+	public string CancelRequest
+	{
+		get { return (string) Language.listId["id2060"]; }
+	}
+
+	public string Deselect
+	{
+		get { return (string) Language.listId["id2083"]; }
+	}
+
+	public string Action
+	{
+		get { return (string) Language.listId["id6021"]; }
+	}
+
+	public string Achievements
+	{
+		get { return (string) Language.listId["id7703"]; }
+	}
+
+	public string BonusVipLevel_Btn
+	{
+		get { return (string) Language.listId["id712"]; }
+	}
+
+	public string DisconnectFromFacebook
+	{
+		get { return (string) Language.listId["id2876"]; }
+	}
+
+	public string DeleteLetter
+	{
+		get { return (string) Language.listId["id2280"]; }
+	}
+
+	public string ExpelFromClan
+	{
+		get { return (string) Language.listId["id2855"]; }
+	}
+
+	public string Reload
+	{
+		get { return (string) Language.listId["id8051"]; }
+	}
+
+	public string Experience
+	{
+		get { return (string) Language.listId["id1140"]; }
+	}
+
+	public string TermsOfUse
+	{
+		get { return (string) Language.listId["id2411"]; }
+	}
+
+	public string btnAccount
+	{
+		get { return (string) Language.listId["id11502"]; }
+	}
+
+	public string ToBankBtn
+	{
+		get { return (string) Language.listId["id8170"]; }
+	}
+
+	public string Fulfil
+	{
+		get { return (string) Language.listId["id1201"]; }
+	}
+
+	public string Train
+	{
+		get { return (string) Language.listId["id534"]; }
+	}
+
+	public string ReadMessage
+	{
+		get { return (string) Language.listId["id2302"]; }
+	}
+
+	public string Change_btn
+	{
+		get { return (string) Language.listId["id793"]; }
+	}
+
+	public string Restore
+	{
+		get { return (string) Language.listId["id504"]; }
+	}
+
+	public string Leagues
+	{
+		get { return (string) Language.listId["id6264"]; }
+	}
+
+	public string Unlock
+	{
+		get { return (string) Language.listId["id6299"]; }
+	}
+
+	public string Agree
+	{
+		get { return (string) Language.listId["id7560"]; }
+	}
+
+	public string Bonuses
+	{
+		get { return (string) Language.listId["id2597"]; }
+	}
+
+	/// <summary>
+	/// Separate from Enter, which reads id3464; the two are not interchangeable.
+	/// </summary>
+	public string Enter2
+	{
+		get { return (string) Language.listId["id6399"]; }
+	}
+
+	public string AddAll
+	{
+		get { return (string) Language.listId["id2264"]; }
+	}
+
+	public string Continue
+	{
+		get { return (string) Language.listId["id4992"]; }
+	}
+
+	public string DialogNotEnoughStoneCaption
+	{
+		get { return (string) Language.listId["id8179"]; }
+	}
+
+	public string Conduct
+	{
+		get { return (string) Language.listId["id751"]; }
+	}
+
+	public string Attach
+	{
+		get { return (string) Language.listId["id1086"]; }
+	}
+
+	public string CreateClan
+	{
+		get { return (string) Language.listId["id2037"]; }
+	}
+
+	public string Confirm
+	{
+		get { return (string) Language.listId["id12906"]; }
+	}
+
+	public string GetVipPoints
+	{
+		get { return (string) Language.listId["id2927"]; }
+	}
+
+	public string Add
+	{
+		get { return (string) Language.listId["id2231"]; }
+	}
+
+	public string GetPoints
+	{
+		get { return (string) Language.listId["id1794"]; }
+	}
+
+	public string JoinClan
+	{
+		get { return (string) Language.listId["id1160"]; }
+	}
+
+	public string btnFuse
+	{
+		get { return (string) Language.listId["id8255"]; }
+	}
+
+	public string Destroy
+	{
+		get { return (string) Language.listId["id1993"]; }
+	}
+
+	public string ApplyingThisTtemWillGiveYouFollowingBonuses
+	{
+		get { return (string) Language.listId["id11439"]; }
+	}
+
+	public string Disassemble
+	{
+		get { return (string) Language.listId["id1200"]; }
+	}
+
+	public string Level
+	{
+		get { return (string) Language.listId["id688"]; }
+	}
+
+	public string ChangePosition
+	{
+		get { return (string) Language.listId["id2118"]; }
+	}
+
+	public string RebuildBaseCloseFractionChange
+	{
+		get { return (string) Language.listId["id12907"]; }
+	}
+
+	public string AskQuestion
+	{
+		get { return (string) Language.listId["id2408"]; }
+	}
+
+	public string PointsOfValour
+	{
+		get { return (string) Language.listId["id5833"]; }
+	}
+
+	public string BuyAndGift
+	{
+		get { return (string) Language.listId["id219"]; }
+	}
+
+	public string ItemInfo
+	{
+		get { return (string) Language.listId["id11438"]; }
+	}
+
+	public string Capture
+	{
+		get { return (string) Language.listId["id508"]; }
+	}
+
+	public string ReferenceData
+	{
+		get { return (string) Language.listId["id2410"]; }
+	}
+
+	public string DeleteProfile
+	{
+		get { return (string) Language.listId["id2428"]; }
+	}
+
+	public string Max
+	{
+		get { return (string) Language.listId["id1187"]; }
+	}
+
+	public string AcceptInvitation
+	{
+		get { return (string) Language.listId["id2058"]; }
+	}
+
+	public string DeleteChosen
+	{
+		get { return (string) Language.listId["id2082"]; }
+	}
+
+	public string Miles
+	{
+		get { return (string) Language.listId["id11636"]; }
+	}
+
+	public string Withdraw
+	{
+		get { return (string) Language.listId["id516"]; }
+	}
+
+	public string Info
+	{
+		get { return (string) Language.listId["id6293"]; }
+	}
+
+	/// <summary>
+	/// List of the playable factions' names, built lazily from the language table. Unlike the
+	/// string properties, this one is not re-read on every access.
+	/// </summary>
+	public SimpleJson.JSONArray Fractions
+	{
+		get
+		{
+			// The array is built only on the first read and then returned as is, so later reads
+			// get the same instance. A language switch after that first read does not rebuild it,
+			// and callers keep the captions of the language that was loaded then. Mutating the
+			// returned array changes it for every later caller.
+			if (this._Fractions != null)
+				return this._Fractions;
+
+			// Assigned before being filled, so a throw inside AddRange leaves a non-null, partly
+			// filled array cached; the next read returns it without retrying.
+			this._Fractions = new SimpleJson.JSONArray ();
+			// Fills the cached array from a comma-separated list of three text keys. How each key
+			// becomes an entry is decided inside Language.AddRange, so the entry order follows
+			// that method and the order of keys in the string. Adding or reordering factions means
+			// editing this literal, and any caller that indexes the array by position must change
+			// with it.
+			Language.AddRange (this._Fractions, "id12910,id12911,id12912");
+
+			return this._Fractions;
+		}
+	}
+}

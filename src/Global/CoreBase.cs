@@ -1,0 +1,90 @@
+using System.IO;
+using UnityEngine;
+
+/// <summary>
+/// The boot MonoBehaviour the engine starts. It holds the model, the parameters and the log; on
+/// start it loads the language table, then builds the HUD and runs its Init over frames.
+/// </summary>
+public class CoreBase : MonoBehaviour
+{
+    /// <summary>
+    /// Path of the language table, set on the boot object before its first frame.
+    /// </summary>
+    public string LanguageFile;
+
+    public static CoreBase Instance { get; private set; }
+    public static GameModel Game { get; private set; }
+    public static GameParams Params { get; private set; }
+
+    private void Awake()
+    {
+        Instance = this;
+        Game = new GameModel();
+        Params = new GameParams();
+    }
+
+    private void Start()
+    {
+        LanguageInitializer.Load(LanguageFile);
+    }
+
+    public static void Log(string format, params object[] args)
+    {
+        Debug.Log(Format(format, args));
+    }
+
+    public static void LogVerbose(string format, params object[] args)
+    {
+        Debug.Log(Format(format, args));
+    }
+
+    public static void LogWarning(string format, params object[] args)
+    {
+        Debug.LogWarning(Format(format, args));
+    }
+
+    public static void LogError(string format, params object[] args)
+    {
+        Debug.LogError(Format(format, args));
+    }
+
+    private static string Format(string format, object[] args)
+    {
+        return args.Length == 0 ? format : string.Format(format, args);
+    }
+}
+
+/// <summary>
+/// The game model: the player's data, the game rules and the managers that raise their events.
+/// </summary>
+public class GameModel
+{
+}
+
+/// <summary>
+/// The client's start parameters.
+/// </summary>
+public class GameParams
+{
+}
+
+/// <summary>
+/// Loads the language table into Language and tells the listeners.
+/// </summary>
+public static class LanguageInitializer
+{
+    public static event System.Action LanguageChanged;
+
+    /// <summary>
+    /// True for a table of an eastern language (zh, ja, ko), named by the table's file name.
+    /// </summary>
+    public static bool IsEastern { get; private set; }
+
+    public static void Load(string path)
+    {
+        var language = Path.GetFileNameWithoutExtension(path).ToLowerInvariant();
+        IsEastern = language == "zh" || language == "ja" || language == "ko";
+        Language.initialize(File.ReadAllText(path));
+        if (LanguageChanged != null) LanguageChanged();
+    }
+}

@@ -2,8 +2,9 @@ using System.IO;
 using UnityEngine;
 
 /// <summary>
-/// The boot MonoBehaviour the engine starts. It holds the model, the parameters and the log; on
-/// start it loads the language table, then builds the HUD and runs its Init over frames.
+/// The boot MonoBehaviour the engine starts. It holds the model, the parameters and the log, and
+/// creates the UI root with PanelManager; on start it loads the language table, then builds the
+/// HUD and runs its Init over frames.
 /// </summary>
 public class CoreBase : MonoBehaviour
 {
@@ -21,11 +22,14 @@ public class CoreBase : MonoBehaviour
         Instance = this;
         Game = new GameModel();
         Params = new GameParams();
+        new GameObject("UI Root").AddComponent<PanelManager>();
     }
 
     private void Start()
     {
         LanguageInitializer.Load(LanguageFile);
+        Ngui.gui = new Ui();
+        StartCoroutine(Ngui.gui.Init());
     }
 
     public static void Log(string format, params object[] args)

@@ -1,0 +1,209 @@
+using System.Collections.Generic;
+using EZData;
+using UnityEngine;
+
+/// <summary>
+/// The base of the game's controls: a data context with a visibility that its view follows.
+/// A new control is visible.
+/// </summary>
+public class Control : Context
+{
+    private readonly Property<bool> _visibleProperty = new Property<bool>();
+
+    public Control()
+    {
+        _visibleProperty.SetValue(true);
+    }
+
+    public Property<bool> VisibleProperty
+    {
+        get { return _visibleProperty; }
+    }
+
+    public virtual bool Visible
+    {
+        get { return VisibleProperty.GetValue(); }
+        set { VisibleProperty.SetValue(value); }
+    }
+
+    public virtual void Init()
+    {
+    }
+}
+
+public enum LayoutType
+{
+    Vertical,
+    Horizontal,
+}
+
+/// <summary>
+/// A size or a position on the map: X, Y and Z.
+/// </summary>
+public class Point
+{
+    public int X;
+    public int Y;
+    public int Z;
+
+    public Point(int x, int y, int z = 0)
+    {
+        X = x;
+        Y = y;
+        Z = z;
+    }
+}
+
+/// <summary>
+/// A control whose view is a prefab. Its Instance is the prefab loaded through Resources.Load and
+/// copied into the scene, or a blank GameObject named after the control where it has no prefab.
+/// CreateControls builds the content when the instance is created; children are laid out one
+/// after another, down or across, by Update.
+/// </summary>
+public class DynamicControl : Control
+{
+    private readonly string _prefabName;
+    private readonly List<DynamicControl> _childs = new List<DynamicControl>();
+    protected LayoutType _layoutType = LayoutType.Vertical;
+
+    public DynamicControl(string prefabName = null)
+    {
+        _prefabName = prefabName;
+    }
+
+    public GameObject Instance { get; private set; }
+
+    public DynamicControl Parent { get; private set; }
+
+    public int ChildCount
+    {
+        get { return _childs.Count; }
+    }
+
+    public virtual Transform ContentTransform
+    {
+        get { return Instance.transform; }
+    }
+
+    /// <summary>
+    /// The Resources folder of the prefab.
+    /// </summary>
+    protected virtual string PrefabFolder
+    {
+        get { return "GUI/Dynamics/Controls/"; }
+    }
+
+    public override bool Visible
+    {
+        get { return base.Visible; }
+        set
+        {
+            base.Visible = value;
+            if (Instance) Instance.SetActive(value);
+        }
+    }
+
+    /// <summary>
+    /// The children's sizes: their heights summed and the widest width, or across for a horizontal
+    /// layout. Hidden children take no room.
+    /// </summary>
+    public virtual Point PreferableSize
+    {
+        get
+        {
+            var size = new Point(0, 0);
+            foreach (var child in _childs)
+            {
+                if (!child.Visible) continue;
+                var childSize = child.PreferableSize;
+                size.X = _layoutType == LayoutType.Horizontal ? size.X + childSize.X : Mathf.Max(size.X, childSize.X);
+                size.Y = _layoutType == LayoutType.Horizontal ? Mathf.Max(size.Y, childSize.Y) : size.Y + childSize.Y;
+            }
+            return size;
+        }
+    }
+
+    public override void Init()
+    {
+        InitializeResource();
+    }
+
+    /// <summary>
+    /// Creates the instance and the content once.
+    /// </summary>
+    public void InitializeResource()
+    {
+        if (Instance) return;
+        Instance = _prefabName == null ? new GameObject(GetType().Name) : Object.Instantiate(Resources.Load<GameObject>(PrefabFolder + _prefabName));
+        Instance.SetActive(Visible);
+        CreateControls();
+        Update();
+    }
+
+    protected virtual void CreateControls()
+    {
+    }
+
+    public void AddChild(DynamicControl child)
+    {
+        child.Parent = this;
+        _childs.Add(child);
+        child.InitializeResource();
+        child.Instance.transform.SetParent(ContentTransform, false);
+    }
+
+    public T AddChild<T>(T child) where T : DynamicControl
+    {
+        AddChild((DynamicControl)child);
+        return child;
+    }
+
+    public T AddChild<T>() where T : DynamicControl
+    {
+        return AddChild(IoCSetup.Resolve<T>());
+    }
+
+    public void RemoveChild(DynamicControl child)
+    {
+        if (!_childs.Remove(child)) return;
+        child.Parent = null;
+        if (child.Instance) child.Instance.transform.SetParent(null, false);
+    }
+
+    public DynamicControl GetChild(int index)
+    {
+        return _childs[index];
+    }
+
+    /// <summary>
+    /// Updates the children, then places the visible ones one after another from the top left.
+    /// </summary>
+    public virtual void Update()
+    {
+        UpdateControls();
+        var offset = 0;
+        foreach (var child in _childs)
+        {
+            if (!child.Visible || !child.Instance) continue;
+            var size = child.PreferableSize;
+            child.Instance.transform.localPosition = _layoutType == LayoutType.Horizontal ? new Vector3(offset, 0) : new Vector3(0, -offset);
+            offset += _layoutType == LayoutType.Horizontal ? size.X : size.Y;
+        }
+    }
+
+    protected virtual void UpdateControls()
+    {
+        foreach (var child in _childs) child.Update();
+    }
+
+    /// <summary>
+    /// Destroys the content and the instance; the control can be created again.
+    /// </summary>
+    public virtual void Clean()
+    {
+        foreach (var child in _childs) child.Clean();
+        _childs.Clear();
+        if (Instance) Object.Destroy(Instance);
+        Instance = null;
+    }
+}

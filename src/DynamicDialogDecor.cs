@@ -2,7 +2,6 @@ using UnityEngine;
 
 using Object = UnityEngine.Object;
 
-using CoreLib.Values;
 using EZData;
 
 /// <summary>

@@ -55,8 +55,9 @@ public class Point
 }
 
 /// <summary>
-/// A control whose view is a prefab. Its Instance is the prefab loaded through Resources.Load and
-/// copied into the scene, or a blank GameObject named after the control where it has no prefab.
+/// A control whose view is a prefab. Its Instance is the prefab, as PoolManager preloaded it or
+/// through Resources.Load, copied into the scene, or a blank GameObject named after the control
+/// where it has no prefab; its root widget holds its rect and its data context is the control.
 /// CreateControls builds the content when the instance is created; children are laid out one
 /// after another, down or across, by Update.
 /// </summary>
@@ -74,6 +75,8 @@ public class DynamicControl : Control
     public GameObject Instance { get; private set; }
 
     public DynamicControl Parent { get; private set; }
+
+    public UIWidget UIWidget { get; private set; }
 
     public int ChildCount
     {
@@ -104,13 +107,14 @@ public class DynamicControl : Control
     }
 
     /// <summary>
-    /// The children's sizes: their heights summed and the widest width, or across for a horizontal
-    /// layout. Hidden children take no room.
+    /// The widget's size for a control with no children; else the children's sizes, their heights
+    /// summed and the widest width, or across for a horizontal layout. Hidden children take no room.
     /// </summary>
     public virtual Point PreferableSize
     {
         get
         {
+            if (_childs.Count == 0) return UIWidget == null ? new Point(0, 0) : new Point(UIWidget.width, UIWidget.height);
             var size = new Point(0, 0);
             foreach (var child in _childs)
             {
@@ -134,8 +138,12 @@ public class DynamicControl : Control
     public void InitializeResource()
     {
         if (Instance) return;
-        Instance = _prefabName == null ? new GameObject(GetType().Name) : Object.Instantiate(Resources.Load<GameObject>(PrefabFolder + _prefabName));
+        var path = PrefabFolder + _prefabName;
+        Instance = _prefabName == null ? new GameObject(GetType().Name)
+            : Object.Instantiate(PoolManager.Instance.GetResource<GameObject>(path) ?? Resources.Load<GameObject>(path));
         Instance.SetActive(Visible);
+        UIWidget = Instance.GetComponent<UIWidget>() ?? Instance.AddComponent<UIWidget>();
+        (Instance.GetComponent<NguiDataContext>() ?? Instance.AddComponent<NguiDataContext>()).Context = this;
         CreateControls();
         Update();
     }
@@ -176,7 +184,20 @@ public class DynamicControl : Control
     }
 
     /// <summary>
-    /// Updates the children, then places the visible ones one after another from the top left.
+    /// Places the instance and, where width and height are not negative, sizes its widget; with
+    /// updateControls the content is laid out again.
+    /// </summary>
+    public void SetPositionAndRect(int x, int y, int width, int height, bool updateControls)
+    {
+        Instance.transform.localPosition = new Vector3(x, y);
+        if (width >= 0) UIWidget.width = width;
+        if (height >= 0) UIWidget.height = height;
+        if (updateControls) Update();
+    }
+
+    /// <summary>
+    /// Updates the children, then places the visible ones one after another from the top left,
+    /// each in a rect of its preferable size.
     /// </summary>
     public virtual void Update()
     {
@@ -186,14 +207,31 @@ public class DynamicControl : Control
         {
             if (!child.Visible || !child.Instance) continue;
             var size = child.PreferableSize;
-            child.Instance.transform.localPosition = _layoutType == LayoutType.Horizontal ? new Vector3(offset, 0) : new Vector3(0, -offset);
-            offset += _layoutType == LayoutType.Horizontal ? size.X : size.Y;
+            var horizontal = _layoutType == LayoutType.Horizontal;
+            child.SetPositionAndRect(horizontal ? offset : 0, horizontal ? 0 : -offset, size.X, size.Y, false);
+            offset += horizontal ? size.X : size.Y;
         }
     }
 
     protected virtual void UpdateControls()
     {
         foreach (var child in _childs) child.Update();
+    }
+
+    /// <summary>
+    /// Parks the instance under the pool's root.
+    /// </summary>
+    public virtual void Pooled()
+    {
+        Instance.transform.SetParent(PoolManager.Instance.Root, false);
+    }
+
+    /// <summary>
+    /// Shows the instance again as the control's visibility says, when it leaves the pool.
+    /// </summary>
+    public virtual void Unpooled()
+    {
+        Instance.SetActive(Visible);
     }
 
     /// <summary>

@@ -3,7 +3,7 @@ using UnityEngine;
 
 /// <summary>
 /// The boot MonoBehaviour the engine starts. It holds the model, the parameters and the log, and
-/// creates the UI root with PanelManager; on start it loads the language table, then builds the
+/// creates the UI root with PanelManager and the control pool; on start it loads the language table, then builds the
 /// HUD and runs its Init over frames.
 /// </summary>
 public class CoreBase : MonoBehaviour
@@ -23,6 +23,7 @@ public class CoreBase : MonoBehaviour
         Game = new GameModel();
         Params = new GameParams();
         new GameObject("UI Root").AddComponent<PanelManager>();
+        PoolManager.Create();
     }
 
     private void Start()
@@ -70,6 +71,10 @@ public class GameModel
 /// </summary>
 public class GameParams
 {
+    /// <summary>
+    /// A device short of memory: the control pool keeps nothing and preloads less.
+    /// </summary>
+    public bool LowMemoryConfig;
 }
 
 /// <summary>

@@ -21,10 +21,18 @@ public class DynamicPanel : DynamicControl
     }
 }
 
+/// <summary>
+/// A panel shown over the others: its prefab holds a "window" panel with the "content" inside.
+/// </summary>
 public class DynamicDialog : DynamicPanel
 {
     public DynamicDialog(string prefabName = "EmptyDialogWithShading") : base(prefabName)
     {
+    }
+
+    public override Transform ContentTransform
+    {
+        get { return Instance.transform.Find("window/content"); }
     }
 }
 
@@ -127,5 +135,22 @@ public class PanelManager : MonoBehaviour
             Instance._panels.Remove(panel.GetType());
         }
         if (Instance.ActivePanel != null) Instance.ActivePanel.Visible = true;
+    }
+}
+
+/// <summary>
+/// The caption at the top of a dialog.
+/// </summary>
+public class DialogCaptionControl : DynamicControl
+{
+}
+
+/// <summary>
+/// An item of the buildings store list.
+/// </summary>
+public class BuildingsStoreItem : DynamicControl
+{
+    public BuildingsStoreItem() : base("BuildingsStorePanel/BuildingsStoreItem")
+    {
     }
 }

@@ -30,3 +30,9 @@ namespace EZData
         }
     }
 }
+
+/// <summary>The component that hands a view its data context.</summary>
+public class NguiDataContext : UnityEngine.MonoBehaviour
+{
+    public EZData.Context Context;
+}

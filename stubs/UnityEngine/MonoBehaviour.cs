@@ -93,8 +93,7 @@ namespace UnityEngine
             get
             {
                 var coroutine = _wait as Coroutine;
-                var custom = _wait as CustomYieldInstruction;
-                return coroutine != null ? coroutine.Done : custom != null ? !custom.keepWaiting : Time.time >= _resumeTime;
+                return coroutine != null ? coroutine.Done : Time.time >= _resumeTime;
             }
         }
 
@@ -125,25 +124,6 @@ namespace UnityEngine
                 _resumeTime = seconds == null ? 0 : Time.time + seconds.Seconds;
                 return;
             }
-        }
-    }
-
-    public abstract class CustomYieldInstruction : IEnumerator
-    {
-        public abstract bool keepWaiting { get; }
-
-        public object Current
-        {
-            get { return null; }
-        }
-
-        public bool MoveNext()
-        {
-            return keepWaiting;
-        }
-
-        public void Reset()
-        {
         }
     }
 }

@@ -22,6 +22,11 @@ namespace UnityEngine
         /// <summary>Empties the scene and sets the clock back to zero.</summary>
         public static void Reset()
         {
+            foreach (var g in Objects)
+            {
+                g._destroyed = true;
+                g.Components.ForEach(c => c._destroyed = true);
+            }
             Objects.Clear();
             Behaviours.Clear();
             Coroutines.Clear();
@@ -107,19 +112,20 @@ namespace UnityEngine
         {
             if (!o) return;
             var gameObject = o as GameObject;
-            var components = gameObject != null ? gameObject.Walk().SelectMany(g => g.Components).ToList() : new List<Component> { (Component)o };
+            var components = gameObject != null ? gameObject.Walk().SelectMany(g => g.Components).ToList() : o is Component ? new List<Component> { (Component)o } : new List<Component>();
+            o._destroyed = true;
             foreach (var c in components)
             {
                 if (c is Behaviour && ((Behaviour)c).isActiveAndEnabled) Send(c, "OnDisable");
                 if (Awoken.Remove(c)) Send(c, "OnDestroy");
                 c._destroyed = true;
             }
-            if (gameObject != null)
+            if (!ReferenceEquals(gameObject, null))
             {
                 foreach (var g in gameObject.Walk().ToList()) g._destroyed = true;
                 gameObject.transform.SetParent(null, false);
             }
-            else
+            else if (o is Component)
             {
                 ((Component)o).gameObject.Components.Remove((Component)o);
             }

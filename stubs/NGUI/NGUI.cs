@@ -1,0 +1,131 @@
+// Replacement of the NGUI members the game calls, with the members this game added to NGUI's
+// classes. Widgets hold their size, depth and alpha and are laid out from their top left corner
+// (top is the local y, bottom is y less the height). Nothing is drawn: a panel hands each active
+// widget under it a draw call of its own, in depth order, with render queues that follow the
+// panel's starting queue.
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+
+public class UIWidget : MonoBehaviour
+{
+    public int width;
+    public int height;
+    public int depth;
+    public float alpha = 1;
+
+    public UIDrawCall drawCall { get; set; }
+
+    public int top
+    {
+        get { return Mathf.RoundToInt(transform.localPosition.y); }
+    }
+
+    public int bottom
+    {
+        get { return top - height; }
+    }
+}
+
+public class UILabel : UIWidget
+{
+    public int fontSize = 20;
+    public string text;
+
+    /// <summary>
+    /// The printed text's size: half the font size a character, one line high.
+    /// </summary>
+    public Vector2 printedSize
+    {
+        get { return new Vector2((text ?? "").Length * fontSize / 2f, fontSize); }
+    }
+}
+
+public class UISprite : UIWidget
+{
+    public UIAtlas atlas;
+    public string spriteName;
+
+    public UISpriteData GetAtlasSprite()
+    {
+        return atlas == null ? null : atlas.GetSprite(spriteName);
+    }
+}
+
+public class UIAtlas : MonoBehaviour
+{
+    public List<UISpriteData> spriteList = new List<UISpriteData>();
+
+    public UISpriteData GetSprite(string name)
+    {
+        return spriteList.FirstOrDefault(s => s.name == name);
+    }
+}
+
+public class UISpriteData
+{
+    public string name;
+}
+
+public class UIPanel : MonoBehaviour
+{
+    public int startingRenderQueue = 3000;
+    public readonly BetterList<UIDrawCall> drawCalls = new BetterList<UIDrawCall>();
+
+    private void LateUpdate()
+    {
+        var widgets = GetComponentsInChildren<UIWidget>().Where(w => w.enabled && w.GetComponentInParent<UIPanel>() == this).OrderBy(w => w.depth).ToList();
+        while (drawCalls.size > widgets.Count) Object.Destroy(drawCalls.Pop().gameObject);
+        while (drawCalls.size < widgets.Count)
+        {
+            var drawCall = new GameObject("_UIDrawCall").AddComponent<UIDrawCall>();
+            drawCall.transform.SetParent(transform, false);
+            drawCalls.Add(drawCall);
+        }
+        for (var i = 0; i < widgets.Count; i++)
+        {
+            drawCalls[i].renderQueue = startingRenderQueue + i;
+            widgets[i].drawCall = drawCalls[i];
+        }
+    }
+}
+
+public class UIDrawCall : MonoBehaviour
+{
+    public int renderQueue;
+}
+
+public class UICamera : MonoBehaviour
+{
+    public static GameObject hoveredObject;
+}
+
+/// <summary>
+/// NGUI's list with a public size.
+/// </summary>
+public class BetterList<T>
+{
+    private readonly List<T> _items = new List<T>();
+
+    public int size
+    {
+        get { return _items.Count; }
+    }
+
+    public T this[int index]
+    {
+        get { return _items[index]; }
+    }
+
+    public void Add(T item)
+    {
+        _items.Add(item);
+    }
+
+    public T Pop()
+    {
+        var item = _items[_items.Count - 1];
+        _items.RemoveAt(_items.Count - 1);
+        return item;
+    }
+}

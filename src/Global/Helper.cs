@@ -48,11 +48,12 @@ public static class LanguageHelper
 }
 
 /// <summary>
-/// The city scene's view: its camera zoom.
+/// The city scene's view: its camera zoom and whether shadows are dynamic.
 /// </summary>
 public class CityView_v2 : MonoBehaviour
 {
     public float currentCameraZoom;
+    public bool DynamicShadows;
 
     public static CityView_v2 Instance { get; private set; }
 

@@ -14,6 +14,7 @@ public class UIWidget : MonoBehaviour
     public int depth;
     public float alpha = 1;
 
+    [field: System.NonSerialized]
     public UIDrawCall drawCall { get; set; }
 
     public int top

@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's Instantiate: copies a GameObject's hierarchy with the fields the
-// engine would serialize (public ones and [SerializeField] ones), pointing references inside the
-// hierarchy at the copies, then wakes the copy.
+// engine would serialize (public ones, [SerializeField] ones and the state of the engine's own
+// components, but no [NonSerialized] one), pointing references inside the hierarchy at the copies,
+// then wakes the copy.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -58,7 +59,7 @@ namespace UnityEngine
             {
                 foreach (var field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
-                    if (field.IsInitOnly || !field.IsPublic && !field.IsDefined(typeof(SerializeField))) continue;
+                    if (field.IsInitOnly || field.IsNotSerialized || !field.IsPublic && !field.IsDefined(typeof(SerializeField)) && type.Assembly != typeof(Cloner).Assembly) continue;
                     field.SetValue(to, Remap(field.GetValue(from), map));
                 }
             }

@@ -60,7 +60,12 @@ namespace UnityEngine
 
         public float magnitude
         {
-            get { return Mathf.Sqrt(x * x + y * y + z * z); }
+            get { return Mathf.Sqrt(sqrMagnitude); }
+        }
+
+        public float sqrMagnitude
+        {
+            get { return x * x + y * y + z * z; }
         }
 
         public Vector3 normalized
@@ -126,6 +131,17 @@ namespace UnityEngine
             return new Quaternion(a.x, a.y, a.z, Mathf.Cos(half));
         }
 
+        /// <summary>The rotation whose forward is the direction and whose up is as near upwards as it can be.</summary>
+        public static Quaternion LookRotation(Vector3 forward, Vector3 upwards)
+        {
+            var z = forward.normalized;
+            var x = Vector3.Cross(upwards, z).normalized;
+            var y = Vector3.Cross(z, x);
+            var m = new System.Numerics.Matrix4x4(x.x, x.y, x.z, 0, y.x, y.y, y.z, 0, z.x, z.y, z.z, 0, 0, 0, 0, 1);
+            var q = System.Numerics.Quaternion.CreateFromRotationMatrix(m);
+            return new Quaternion(q.X, q.Y, q.Z, q.W);
+        }
+
         public static Quaternion Inverse(Quaternion q)
         {
             return new Quaternion(-q.x, -q.y, -q.z, q.w);
@@ -170,6 +186,57 @@ namespace UnityEngine
         {
             var u = new Vector3(q.x, q.y, q.z);
             return 2 * Vector3.Dot(u, v) * u + (q.w * q.w - Vector3.Dot(u, u)) * v + 2 * q.w * Vector3.Cross(u, v);
+        }
+    }
+
+    [Serializable]
+    public struct Vector4
+    {
+        public float x;
+        public float y;
+        public float z;
+        public float w;
+
+        public Vector4(float x, float y, float z, float w)
+        {
+            this.x = x;
+            this.y = y;
+            this.z = z;
+            this.w = w;
+        }
+
+        public static Vector4 zero
+        {
+            get { return new Vector4(0, 0, 0, 0); }
+        }
+
+        public static implicit operator Color(Vector4 v) { return new Color(v.x, v.y, v.z, v.w); }
+        public static implicit operator Vector4(Color c) { return new Vector4(c.r, c.g, c.b, c.a); }
+    }
+
+    /// <summary>A transformation matrix; the maths is System.Numerics' (row vectors).</summary>
+    public struct Matrix4x4
+    {
+        internal System.Numerics.Matrix4x4 Value;
+
+        public static Matrix4x4 TRS(Vector3 position, Quaternion rotation, Vector3 scale)
+        {
+            return new Matrix4x4
+            {
+                Value = System.Numerics.Matrix4x4.CreateScale(scale.x, scale.y, scale.z)
+                    * System.Numerics.Matrix4x4.CreateFromQuaternion(new System.Numerics.Quaternion(rotation.x, rotation.y, rotation.z, rotation.w))
+                    * System.Numerics.Matrix4x4.CreateTranslation(position.x, position.y, position.z)
+            };
+        }
+
+        public Matrix4x4 inverse
+        {
+            get
+            {
+                System.Numerics.Matrix4x4 result;
+                System.Numerics.Matrix4x4.Invert(Value, out result);
+                return new Matrix4x4 { Value = result };
+            }
         }
     }
 

@@ -7,7 +7,7 @@ namespace UnityEngine
 {
     public class MonoBehaviour : Behaviour
     {
-        internal bool Started;
+        [System.NonSerialized] internal bool Started;
 
         public Coroutine StartCoroutine(IEnumerator routine)
         {

@@ -35,6 +35,13 @@ namespace UnityEngine
             Awoken.Clear();
             Time.time = 0;
             Time.frameCount = 0;
+            Random.Generator = new System.Random(0);
+        }
+
+        /// <summary>A click on the object, as the engine sends it: OnMouseUpAsButton to its behaviours.</summary>
+        public static void Click(GameObject target)
+        {
+            foreach (var b in target.GetComponents<MonoBehaviour>()) Send(b, "OnMouseUpAsButton");
         }
 
         public static void RunFrames(int count, float deltaTime = 1f / 30)

@@ -14,7 +14,24 @@ namespace UnityEngine
         public bool enabled { get; set; } = true;
         public int sortingOrder { get; set; }
         public string sortingLayerName { get; set; }
-        public Material sharedMaterial { get; set; }
+        public bool useLightProbes { get; set; } = true;
+        public Material[] sharedMaterials { get; set; } = new Material[0];
+
+        public Material sharedMaterial
+        {
+            get { return sharedMaterials.Length == 0 ? null : sharedMaterials[0]; }
+            set
+            {
+                var materials = sharedMaterials.Length == 0 ? new Material[1] : (Material[])sharedMaterials.Clone();
+                materials[0] = value;
+                sharedMaterials = materials;
+            }
+        }
+
+        public Matrix4x4 worldToLocalMatrix
+        {
+            get { return Matrix4x4.TRS(transform.position, transform.rotation, transform.lossyScale).inverse; }
+        }
 
         public Material material
         {
@@ -40,6 +57,18 @@ namespace UnityEngine
         public Sprite sprite { get; set; }
     }
 
+    public class MeshRenderer : Renderer
+    {
+    }
+
+    public class SkinnedMeshRenderer : Renderer
+    {
+    }
+
+    public class Texture : Object
+    {
+    }
+
     public class Sprite : Object
     {
     }
@@ -58,11 +87,13 @@ namespace UnityEngine
             name = source.name + " (Instance)";
             shader = source.shader;
             renderQueue = source.renderQueue;
+            mainTexture = source.mainTexture;
             _values = new Dictionary<string, object>(source._values);
         }
 
         public Shader shader { get; set; }
         public int renderQueue { get; set; }
+        public Texture mainTexture { get; set; }
 
         public bool HasProperty(string propertyName)
         {
@@ -76,8 +107,28 @@ namespace UnityEngine
 
         public float GetFloat(string propertyName)
         {
+            return Get<float>(propertyName);
+        }
+
+        public void SetVector(string propertyName, Vector4 value)
+        {
+            _values[propertyName] = value;
+        }
+
+        public Vector4 GetVector(string propertyName)
+        {
+            return Get<Vector4>(propertyName);
+        }
+
+        public void SetMatrix(string propertyName, Matrix4x4 value)
+        {
+            _values[propertyName] = value;
+        }
+
+        private T Get<T>(string propertyName)
+        {
             object value;
-            return _values.TryGetValue(propertyName, out value) ? (float)value : 0;
+            return _values.TryGetValue(propertyName, out value) ? (T)value : default(T);
         }
     }
 

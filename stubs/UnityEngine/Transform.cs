@@ -8,7 +8,7 @@ namespace UnityEngine
     public class Transform : Component, IEnumerable
     {
         private readonly List<Transform> _children = new List<Transform>();
-        private Transform _parent;
+        [System.NonSerialized] private Transform _parent;
 
         [SerializeField] private Vector3 _localPosition;
         [SerializeField] private Quaternion _localRotation = Quaternion.identity;
@@ -138,6 +138,11 @@ namespace UnityEngine
         public Transform FindChild(string path)
         {
             return Find(path);
+        }
+
+        public void LookAt(Vector3 worldPosition, Vector3 worldUp)
+        {
+            rotation = Quaternion.LookRotation(worldPosition - position, worldUp);
         }
 
         public Vector3 TransformPoint(Vector3 point)

@@ -1,0 +1,14 @@
+using Braredex.Common.Gameplay.API;
+
+namespace Data
+{
+    /// <summary>
+    /// A kingdom of the map: its id, its place on the kingdoms grid and the wonder it holds.
+    /// </summary>
+    public class KingdomData
+    {
+        public int KingdomId;
+        public Point Point;
+        public WonderType WonderType;
+    }
+}

@@ -4,7 +4,6 @@ using Data;
 using System.Collections.Generic;
 using Braredex.Common.Gameplay.API;
 using Braredex.Vikings.Server.API;
-using Firebase.Analytics;
 
 /// <summary>
 /// Map screen of all kingdoms; wires scroll, pinch zoom and double-tap zoom only while Active, and

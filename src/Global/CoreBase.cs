@@ -64,6 +64,11 @@ public class CoreBase : MonoBehaviour
 /// </summary>
 public class GameModel
 {
+    public bool IsStarted;
+    public Data.UserData User = new Data.UserData();
+    public DictionaryInfo.GameDictionary Dictionary = new DictionaryInfo.GameDictionary();
+    public KingdomManager KingdomManager = new KingdomManager();
+    public CompetitionsManager CompetitionsManager = new CompetitionsManager();
 }
 
 /// <summary>

@@ -4,7 +4,6 @@
 /// </summary>
 public class CommonPanel : DynamicControl { }
 public class BottomPanel : DynamicControl { }
-public class UpPanel : DynamicControl { }
 public class ResourcesPanel : DynamicControl { }
 public class NotificationsWidget : DynamicControl { }
 public class BankPanelHelper : DynamicControl { }
@@ -30,3 +29,35 @@ public class KingdomMapLoadingBar : DynamicControl { }
 /// The bookmarks list that BookmarksPanel holds.
 /// </summary>
 public class BookmarksContent : DynamicControl { }
+
+/// <summary>
+/// The top panel of the HUD. On the kingdoms map it can show the resource panel while a panel
+/// is open over it in full screen.
+/// </summary>
+public class UpPanel : DynamicControl
+{
+    private readonly EZData.Property<bool> _isFullscreenProperty = new EZData.Property<bool>();
+    private readonly EZData.Property<bool> _kingdomsViewResPanelEnableProperty = new EZData.Property<bool>();
+
+    public EZData.Property<bool> IsFullscreenProperty
+    {
+        get { return _isFullscreenProperty; }
+    }
+
+    public bool IsFullscreen
+    {
+        get { return IsFullscreenProperty.GetValue(); }
+        set { IsFullscreenProperty.SetValue(value); }
+    }
+
+    public EZData.Property<bool> KingdomsViewResPanelEnableProperty
+    {
+        get { return _kingdomsViewResPanelEnableProperty; }
+    }
+
+    public bool KingdomsViewResPanelEnable
+    {
+        get { return KingdomsViewResPanelEnableProperty.GetValue(); }
+        set { KingdomsViewResPanelEnableProperty.SetValue(value); }
+    }
+}

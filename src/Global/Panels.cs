@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using EZData;
 using UnityEngine;
 
@@ -78,10 +79,15 @@ public class PanelCaptionControl : DynamicControl
 
 /// <summary>
 /// Shows the panels: the one opened last is the active one; Back closes it and shows the one
-/// under it again.
+/// under it again. PanelWillChange tells beforehand whether the scene will be visible, with no
+/// panel open; PanelOpened and PanelClosed follow.
 /// </summary>
 public class PanelManager : MonoBehaviour
 {
+    public event Action<bool> PanelWillChange;
+    public event Action<DynamicControl> PanelOpened;
+    public event Action<DynamicControl> PanelClosed;
+
     private readonly Dictionary<Type, DynamicPanel> _panels = new Dictionary<Type, DynamicPanel>();
     private readonly List<DynamicPanel> _opened = new List<DynamicPanel>();
 
@@ -92,6 +98,19 @@ public class PanelManager : MonoBehaviour
     public DynamicPanel ActivePanel
     {
         get { return _opened.Count == 0 ? null : _opened[_opened.Count - 1]; }
+    }
+
+    public bool IsAnyPanelVisible
+    {
+        get { return _opened.Count > 0; }
+    }
+
+    /// <summary>
+    /// The open panel of that type, or null.
+    /// </summary>
+    public T GetPanel<T>() where T : DynamicPanel
+    {
+        return _opened.OfType<T>().FirstOrDefault();
     }
 
     private void Awake()
@@ -109,6 +128,7 @@ public class PanelManager : MonoBehaviour
         DynamicPanel panel;
         type = IoCSetup.ResolveType(type);
         if (!_panels.TryGetValue(type, out panel)) _panels[type] = panel = (DynamicPanel)IoCSetup.Resolve(type);
+        if (PanelWillChange != null) PanelWillChange(false);
         if (ActivePanel != null) ActivePanel.Visible = false;
         panel.InitializeResource();
         panel.Instance.transform.SetParent(PanelsRoot, false);
@@ -116,6 +136,7 @@ public class PanelManager : MonoBehaviour
         _opened.Remove(panel);
         _opened.Add(panel);
         Ngui.gui.OpenPanelsList.Add(panel);
+        if (PanelOpened != null) PanelOpened(panel);
         return panel;
     }
 
@@ -126,6 +147,7 @@ public class PanelManager : MonoBehaviour
     {
         var panel = Instance.ActivePanel;
         if (panel == null) return;
+        if (Instance.PanelWillChange != null) Instance.PanelWillChange(Instance._opened.Count == 1);
         Instance._opened.Remove(panel);
         Ngui.gui.OpenPanelsList.Remove(panel);
         panel.Visible = false;
@@ -135,6 +157,7 @@ public class PanelManager : MonoBehaviour
             Instance._panels.Remove(panel.GetType());
         }
         if (Instance.ActivePanel != null) Instance.ActivePanel.Visible = true;
+        if (Instance.PanelClosed != null) Instance.PanelClosed(panel);
     }
 }
 

@@ -130,3 +130,69 @@ public class BetterList<T>
         return item;
     }
 }
+
+/// <summary>
+/// A tween over its duration: enabled while it plays, it samples its factor each frame and stops
+/// at the end.
+/// </summary>
+public abstract class UITweener : MonoBehaviour
+{
+    public float duration = 1;
+
+    private float _factor;
+    private int _direction = 1;
+
+    public float tweenFactor
+    {
+        get { return _factor; }
+        set
+        {
+            _factor = Mathf.Clamp01(value);
+            OnUpdate(_factor);
+        }
+    }
+
+    public void Play(bool forward)
+    {
+        _direction = forward ? 1 : -1;
+        enabled = true;
+    }
+
+    public void PlayForward()
+    {
+        Play(true);
+    }
+
+    public void PlayReverse()
+    {
+        Play(false);
+    }
+
+    protected abstract void OnUpdate(float factor);
+
+    private void Update()
+    {
+        tweenFactor = _factor + _direction * Time.deltaTime / duration;
+        if (_direction > 0 ? _factor >= 1 : _factor <= 0) enabled = false;
+    }
+}
+
+/// <summary>
+/// Tweens the alpha of the widget on its object.
+/// </summary>
+public class TweenAlpha : UITweener
+{
+    public float from = 1;
+    public float to = 1;
+
+    public float value
+    {
+        get { return GetComponent<UIWidget>().alpha; }
+        set { GetComponent<UIWidget>().alpha = value; }
+    }
+
+    protected override void OnUpdate(float factor)
+    {
+        value = Mathf.Lerp(from, to, factor);
+    }
+}

@@ -68,6 +68,29 @@ namespace UnityEngine
             get { return x * x + y * y + z * z; }
         }
 
+        public float this[int index]
+        {
+            get { return index == 0 ? x : index == 1 ? y : z; }
+            set
+            {
+                if (index == 0) x = value;
+                else if (index == 1) y = value;
+                else z = value;
+            }
+        }
+
+        public static Vector3 SmoothDamp(Vector3 current, Vector3 target, ref Vector3 currentVelocity, float smoothTime)
+        {
+            var result = zero;
+            for (var i = 0; i < 3; i++)
+            {
+                var velocity = currentVelocity[i];
+                result[i] = Mathf.SmoothDamp(current[i], target[i], ref velocity, smoothTime);
+                currentVelocity[i] = velocity;
+            }
+            return result;
+        }
+
         public Vector3 normalized
         {
             get { var m = magnitude; return m > 1e-5f ? this / m : zero; }
@@ -287,6 +310,26 @@ namespace UnityEngine
         public static int Clamp(int value, int min, int max) { return value < min ? min : value > max ? max : value; }
         public static float Clamp01(float value) { return Clamp(value, 0, 1); }
         public static float Lerp(float a, float b, float t) { return a + (b - a) * Clamp01(t); }
+        /// <summary>Moves towards the target as a critically damped spring, over this frame's time.</summary>
+        public static float SmoothDamp(float current, float target, ref float currentVelocity, float smoothTime)
+        {
+            var deltaTime = Time.deltaTime;
+            smoothTime = Max(0.0001f, smoothTime);
+            var omega = 2f / smoothTime;
+            var x = omega * deltaTime;
+            var exp = 1f / (1f + x + 0.48f * x * x + 0.235f * x * x * x);
+            var change = current - target;
+            var temp = (currentVelocity + omega * change) * deltaTime;
+            currentVelocity = (currentVelocity - omega * temp) * exp;
+            var output = target + (change + temp) * exp;
+            if (target - current > 0 == output > target)
+            {
+                output = target;
+                currentVelocity = (output - target) / deltaTime;
+            }
+            return output;
+        }
+
         public static bool Approximately(float a, float b) { return Math.Abs(b - a) < Math.Max(1e-6f * Math.Max(Math.Abs(a), Math.Abs(b)), 1.1e-44f); }
     }
 

@@ -72,6 +72,7 @@ namespace UnityEngine
             StepCoroutines(true);
             foreach (var o in PendingDestroy.ToList()) DestroyNow(o);
             PendingDestroy.Clear();
+            Input.EndFrame();
         }
 
         private static List<MonoBehaviour> Live()

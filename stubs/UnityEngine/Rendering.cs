@@ -67,10 +67,32 @@ namespace UnityEngine
 
     public class Texture : Object
     {
+        public int width { get; protected set; }
+        public int height { get; protected set; }
+    }
+
+    /// <summary>A blank placeholder texture, one pixel square unless made with a size.</summary>
+    public class Texture2D : Texture
+    {
+        public Texture2D() : this(1, 1)
+        {
+        }
+
+        public Texture2D(int width, int height)
+        {
+            this.width = width;
+            this.height = height;
+        }
     }
 
     public class Sprite : Object
     {
+        public Texture2D texture { get; private set; }
+
+        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit)
+        {
+            return new Sprite { texture = texture, name = texture.name };
+        }
     }
 
     public class Material : Object

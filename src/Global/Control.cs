@@ -52,6 +52,11 @@ public class Point
         Y = y;
         Z = z;
     }
+
+    public float DistanceTo(Point other)
+    {
+        return Mathf.Sqrt((X - other.X) * (X - other.X) + (Y - other.Y) * (Y - other.Y));
+    }
 }
 
 /// <summary>

@@ -2,8 +2,9 @@ using System.IO;
 using UnityEngine;
 
 /// <summary>
-/// The boot MonoBehaviour the engine starts. It holds the model, the parameters and the log, and
-/// creates the UI root with PanelManager and the control pool; on start it loads the language table, then builds the
+/// The boot MonoBehaviour the engine starts. It holds the model, the parameters, the server
+/// connection and the log, and
+/// creates the UI root with its camera, PanelManager and the control pool; on start it loads the language table, then builds the
 /// HUD and runs its Init over frames.
 /// </summary>
 public class CoreBase : MonoBehaviour
@@ -16,13 +17,19 @@ public class CoreBase : MonoBehaviour
     public static CoreBase Instance { get; private set; }
     public static GameModel Game { get; private set; }
     public static GameParams Params { get; private set; }
+    public static ServerConnection Server { get; private set; }
 
     private void Awake()
     {
         Instance = this;
         Game = new GameModel();
         Params = new GameParams();
-        new GameObject("UI Root").AddComponent<PanelManager>();
+        Server = new ServerConnection();
+        var uiRoot = new GameObject("UI Root");
+        Ngui.Camera = uiRoot.AddComponent<Camera>();
+        Ngui.Camera.orthographic = true;
+        Ngui.Camera.orthographicSize = 1;
+        uiRoot.AddComponent<PanelManager>();
         PoolManager.Create();
     }
 
@@ -68,6 +75,7 @@ public class GameModel
     public Data.UserData User = new Data.UserData();
     public DictionaryInfo.GameDictionary Dictionary = new DictionaryInfo.GameDictionary();
     public KingdomManager KingdomManager = new KingdomManager();
+    public UnitsManager UnitsManager = new UnitsManager();
     public CompetitionsManager CompetitionsManager = new CompetitionsManager();
 }
 

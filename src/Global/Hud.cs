@@ -30,34 +30,3 @@ public class KingdomMapLoadingBar : DynamicControl { }
 /// </summary>
 public class BookmarksContent : DynamicControl { }
 
-/// <summary>
-/// The top panel of the HUD. On the kingdoms map it can show the resource panel while a panel
-/// is open over it in full screen.
-/// </summary>
-public class UpPanel : DynamicControl
-{
-    private readonly EZData.Property<bool> _isFullscreenProperty = new EZData.Property<bool>();
-    private readonly EZData.Property<bool> _kingdomsViewResPanelEnableProperty = new EZData.Property<bool>();
-
-    public EZData.Property<bool> IsFullscreenProperty
-    {
-        get { return _isFullscreenProperty; }
-    }
-
-    public bool IsFullscreen
-    {
-        get { return IsFullscreenProperty.GetValue(); }
-        set { IsFullscreenProperty.SetValue(value); }
-    }
-
-    public EZData.Property<bool> KingdomsViewResPanelEnableProperty
-    {
-        get { return _kingdomsViewResPanelEnableProperty; }
-    }
-
-    public bool KingdomsViewResPanelEnable
-    {
-        get { return KingdomsViewResPanelEnableProperty.GetValue(); }
-        set { KingdomsViewResPanelEnableProperty.SetValue(value); }
-    }
-}

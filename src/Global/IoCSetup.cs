@@ -5,7 +5,7 @@ using System.Reflection;
 
 /// <summary>
 /// Joins the skin: a type resolves to its subclass of the same name in namespace Veltelix where
-/// one exists, else to itself. Resolve hands the arguments to its constructor; the optional
+/// one exists, an interface to the skin's class that implements it, else a type to itself. Resolve hands the arguments to its constructor; the optional
 /// parameters left out take their defaults.
 /// </summary>
 public static class IoCSetup
@@ -27,7 +27,7 @@ public static class IoCSetup
         Type skin;
         if (!Types.TryGetValue(type, out skin))
         {
-            skin = type.Assembly.GetTypes().FirstOrDefault(t => t.Namespace == "Veltelix" && t.Name == type.Name && t.BaseType == type) ?? type;
+            skin = type.Assembly.GetTypes().FirstOrDefault(t => t.Namespace == "Veltelix" && (t.Name == type.Name && t.BaseType == type || type.IsInterface && type.IsAssignableFrom(t))) ?? type;
             Types[type] = skin;
         }
         return skin;

@@ -37,6 +37,19 @@ public class CompetitionsManager
 }
 
 /// <summary>
+/// Tells when the player's units change.
+/// </summary>
+public class UnitsManager
+{
+    public event Action Changed;
+
+    public void RaiseChanged()
+    {
+        if (Changed != null) Changed();
+    }
+}
+
+/// <summary>
 /// Lookups over the game's data.
 /// </summary>
 public static class DataHelper

@@ -150,16 +150,30 @@ public class KingdomsCompetitionArrowEffect : MonoBehaviour
     }
 }
 
+public enum GUILocationType
+{
+    City,
+    Kingdom,
+    Kingdoms,
+}
+
 /// <summary>
 /// Switches between the map views behind the change-screen animation: the view that is left is
 /// deactivated, the new one activated; a view that hides the clouds itself closes the animation
-/// when it is ready.
+/// when it is ready. ViewChanged follows each switch.
 /// </summary>
 public class ViewSwitcher : MonoBehaviour
 {
+    public static event Action ViewChanged;
+
     public static ViewSwitcher Instance { get; private set; }
 
     public MapView CurrentView { get; private set; }
+
+    public GUILocationType CurrentViewType
+    {
+        get { return CurrentView is KingdomsView ? GUILocationType.Kingdoms : CurrentView is KingdomView_v2 ? GUILocationType.Kingdom : GUILocationType.City; }
+    }
 
     public bool ChangeScreenVisible { get; private set; }
 
@@ -176,6 +190,7 @@ public class ViewSwitcher : MonoBehaviour
         view.Init();
         yield return view.ChangeActiveState(true);
         if (view.HideClouds) yield return CloseChangeScreenAnimation();
+        if (ViewChanged != null) ViewChanged();
     }
 
     public IEnumerator CloseChangeScreenAnimation()
@@ -186,11 +201,33 @@ public class ViewSwitcher : MonoBehaviour
 }
 
 /// <summary>
-/// The view of one kingdom.
+/// The view of one kingdom: the map point it looks at, and the half size of the view in map
+/// cells. PositionChanged tells each new point.
 /// </summary>
 public class KingdomView_v2 : MapView
 {
+    public int CurrentKingdomId;
+    public Vector2 ViewHalfSize = new Vector2(10, 6);
+
+    public event Action<Point> PositionChanged;
+
     public static KingdomView_v2 Instance { get; private set; }
+
+    public Point CurrentPoint { get; private set; }
+
+    public void LookAt(Point point)
+    {
+        CurrentPoint = point;
+        if (PositionChanged != null) PositionChanged(point);
+    }
+
+    /// <summary>
+    /// Where the point lies in the view: 0 at the centre, -1 and 1 at the edges.
+    /// </summary>
+    public Vector2 GetCoords(Point point)
+    {
+        return new Vector2((point.X - CurrentPoint.X) / ViewHalfSize.x, (point.Y - CurrentPoint.Y) / ViewHalfSize.y);
+    }
 
     private void Awake()
     {

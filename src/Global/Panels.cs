@@ -16,6 +16,11 @@ public class DynamicPanel : DynamicControl
 
     public bool DontCleanPanel { get; set; }
 
+    /// <summary>
+    /// What the panel was opened with.
+    /// </summary>
+    public PanelData PanelData { get; set; }
+
     protected override string PrefabFolder
     {
         get { return "GUI/Dynamics/Panels/"; }
@@ -100,9 +105,22 @@ public class PanelManager : MonoBehaviour
         get { return _opened.Count == 0 ? null : _opened[_opened.Count - 1]; }
     }
 
+    /// <summary>
+    /// Whether panels slide in and out as they open and close.
+    /// </summary>
+    public bool EnableShowTween = true;
+
     public bool IsAnyPanelVisible
     {
         get { return _opened.Count > 0; }
+    }
+
+    /// <summary>
+    /// The scene shows under a dialog, not under a panel.
+    /// </summary>
+    public bool IsSceneVisible
+    {
+        get { return ActivePanel == null || ActivePanel is DynamicDialog; }
     }
 
     /// <summary>
@@ -121,13 +139,15 @@ public class PanelManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Opens the panel of that type, kept or resolved through IoCSetup, on top of the active one.
+    /// Opens the panel of that type, kept or resolved through IoCSetup, on top of the active one;
+    /// the data tells it what to show.
     /// </summary>
-    public DynamicPanel OpenPanel(Type type)
+    public DynamicPanel OpenPanel(Type type, PanelData data = null)
     {
         DynamicPanel panel;
         type = IoCSetup.ResolveType(type);
         if (!_panels.TryGetValue(type, out panel)) _panels[type] = panel = (DynamicPanel)IoCSetup.Resolve(type);
+        panel.PanelData = data ?? new PanelData();
         if (PanelWillChange != null) PanelWillChange(false);
         if (ActivePanel != null) ActivePanel.Visible = false;
         panel.InitializeResource();
@@ -138,6 +158,18 @@ public class PanelManager : MonoBehaviour
         Ngui.gui.OpenPanelsList.Add(panel);
         if (PanelOpened != null) PanelOpened(panel);
         return panel;
+    }
+
+    /// <summary>
+    /// Tells that no more than maxUnits can go, with the OK button's text and the number in the
+    /// format.
+    /// </summary>
+    public static void OpenNoMoreCountDialog(string text, string buttonOkText, string format, int maxUnits)
+    {
+        var dialog = (NoMoreCountDialog)Instance.OpenPanel(typeof(NoMoreCountDialog));
+        dialog.Text = text;
+        dialog.ButtonText = buttonOkText;
+        dialog.Count = string.Format(format, maxUnits);
     }
 
     /// <summary>
@@ -175,5 +207,71 @@ public class BuildingsStoreItem : DynamicControl
 {
     public BuildingsStoreItem() : base("BuildingsStorePanel/BuildingsStoreItem")
     {
+    }
+}
+
+/// <summary>
+/// Tells the player that no more than a number can be chosen.
+/// </summary>
+public class NoMoreCountDialog : DynamicDialog
+{
+    private readonly Property<string> _textProperty = new Property<string>();
+    private readonly Property<string> _buttonTextProperty = new Property<string>();
+    private readonly Property<string> _countProperty = new Property<string>();
+
+    public Property<string> TextProperty
+    {
+        get { return _textProperty; }
+    }
+
+    public string Text
+    {
+        get { return TextProperty.GetValue(); }
+        set { TextProperty.SetValue(value); }
+    }
+
+    public Property<string> ButtonTextProperty
+    {
+        get { return _buttonTextProperty; }
+    }
+
+    public string ButtonText
+    {
+        get { return ButtonTextProperty.GetValue(); }
+        set { ButtonTextProperty.SetValue(value); }
+    }
+
+    public Property<string> CountProperty
+    {
+        get { return _countProperty; }
+    }
+
+    public string Count
+    {
+        get { return CountProperty.GetValue(); }
+        set { CountProperty.SetValue(value); }
+    }
+}
+
+/// <summary>
+/// Named values handed to a panel or control.
+/// </summary>
+public class PanelData
+{
+    private readonly Dictionary<string, object> _values = new Dictionary<string, object>();
+
+    public void Set(string key, object value)
+    {
+        _values[key] = value;
+    }
+
+    public T Get<T>(string key)
+    {
+        return (T)_values[key];
+    }
+
+    public bool Contain(string key)
+    {
+        return _values.ContainsKey(key);
     }
 }

@@ -1,7 +1,7 @@
 using Data;
 using EZData;
 using UnityEngine;
-using Plarium.Vikings.Server.API.Dictionary;
+using Braredex.Vikings.Server.API.Dictionary;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -304,7 +304,7 @@ namespace Veltelix
 		/// </summary>
 		protected override void ShowNoMoreThanWarriorsAlert(int maxUnits)
 		{
-			if (this._marchType != Plarium.Vikings.Server.API.MarchType.UnitTransfusion)
+			if (this._marchType != Braredex.Vikings.Server.API.MarchType.UnitTransfusion)
 			{
 				base.ShowNoMoreThanWarriorsAlert(maxUnits);
 			}

@@ -36,3 +36,19 @@ public class NguiDataContext : UnityEngine.MonoBehaviour
 {
     public EZData.Context Context;
 }
+
+/// <summary>
+/// Binds its GameObject to the context's Property&lt;GameObject&gt; named by Path, at start.
+/// </summary>
+public class NguiGameObjectBinding : UnityEngine.MonoBehaviour
+{
+    public string Path;
+
+    private void Start()
+    {
+        var dataContext = GetComponentInParent<NguiDataContext>();
+        var property = dataContext == null || dataContext.Context == null ? null : dataContext.Context.GetType().GetProperty(Path + "Property");
+        var value = property == null ? null : property.GetValue(dataContext.Context) as EZData.Property<UnityEngine.GameObject>;
+        if (value != null) value.SetValue(gameObject);
+    }
+}

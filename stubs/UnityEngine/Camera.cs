@@ -38,6 +38,12 @@ namespace UnityEngine
             var offset = new Vector3((position.x / Screen.width - 0.5f) * 2 * orthographicSize * aspect, (position.y / Screen.height - 0.5f) * 2 * orthographicSize, position.z);
             return transform.position + transform.rotation * offset;
         }
+
+        public Vector3 WorldToViewportPoint(Vector3 position)
+        {
+            var local = Quaternion.Inverse(transform.rotation) * (position - transform.position);
+            return new Vector3(local.x / (2 * orthographicSize * aspect) + 0.5f, local.y / (2 * orthographicSize) + 0.5f, local.z);
+        }
     }
 
     public class Collider2D : Behaviour

@@ -41,9 +41,10 @@ namespace Game.Tests
             CoreBase.Game.KingdomManager.KingdomsByPoint[kingdom.Point] = kingdom;
         }
 
-        private static KingdomsView BuildMap()
+        internal static KingdomsView BuildMap()
         {
-            CoreBase.Game.User.CurrentCity = new CityData { KingdomId = 1 };
+            CoreBase.Game.User.Cities.Add(new CityData { Id = 1, KingdomId = 1 });
+            CoreBase.Game.User.CurrentCityId = 1;
             CoreBase.Game.Dictionary.Wonders[WonderType.None] = new DictionaryInfo.Wonder { WonderMapIcon = "Wonders/None" };
             AddKingdom(1, 0, 0);
             AddKingdom(2, -1, 0);

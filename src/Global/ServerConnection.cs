@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+using Braredex.Vikings.Server.API;
+using Braredex.Vikings.Server.API.Dictionary;
+
+/// <summary>
+/// The client side of the server connection: each call sends its request to the server.
+/// </summary>
+public class ServerConnection
+{
+    public readonly MarchRequests March = new MarchRequests();
+
+    public class MarchRequests
+    {
+        public void SendMarch(int cityId, MarchType marchType, Point target, Dictionary<UnitId, int> units)
+        {
+            Server.GameServer.Receive("March.SendMarch", cityId, marchType, target, units);
+        }
+    }
+}

@@ -1,14 +1,25 @@
 using System.Collections.Generic;
+using Braredex.Vikings.Server.API;
+using Braredex.Vikings.Server.API.Dictionary;
 
 namespace Data
 {
     /// <summary>
-    /// The player: their cities and the one the game shows.
+    /// The player: their cities and the one the game shows, their power, researches, statistics
+    /// and the boosts of their items, title, city skin and VIP level.
     /// </summary>
     public class UserData
     {
         public readonly List<CityData> Cities = new List<CityData>();
         public int CurrentCityId;
+        public long Power;
+        public long QuestPower;
+        public readonly Dictionary<ResearchType, int> Research = new Dictionary<ResearchType, int>();
+        public readonly Dictionary<StatisticType, double> Statistics = new Dictionary<StatisticType, double>();
+        public readonly Dictionary<BoostType, double> ItemBoosts = new Dictionary<BoostType, double>();
+        public readonly Dictionary<BoostType, double> DignityBoosts = new Dictionary<BoostType, double>();
+        public readonly Dictionary<BoostType, double> CitySkinBoosts = new Dictionary<BoostType, double>();
+        public readonly Dictionary<BoostType, double> VipBoosts = new Dictionary<BoostType, double>();
 
         public CityData CurrentCity
         {
@@ -25,15 +36,46 @@ namespace Data
     }
 
     /// <summary>
-    /// A city of the player: its kingdom and map point, its units and its phantom, if it has one.
+    /// A city of the player: its kingdom and map point, its hero, buildings and units, and its
+    /// phantom, if it has one.
     /// </summary>
     public class CityData
     {
         public int Id;
         public int KingdomId;
         public Point Point;
+        public HeroData Hero = new HeroData();
+        public readonly Dictionary<int, BuildingData> Buildings = new Dictionary<int, BuildingData>();
         public readonly List<UnitData> Units = new List<UnitData>();
         public CityPhantomData CityPhantom;
+    }
+
+    /// <summary>
+    /// The hero: level, skin, skill levels by skill id and the armor worn.
+    /// </summary>
+    public class HeroData
+    {
+        public int Level;
+        public int SkinId;
+        public readonly Dictionary<int, int> Skills = new Dictionary<int, int>();
+        public readonly List<ArmorData> Armors = new List<ArmorData>();
+    }
+
+    /// <summary>
+    /// A piece of armor and the characteristics it gives.
+    /// </summary>
+    public class ArmorData
+    {
+        public readonly Dictionary<CharacterType, double> Bonuses = new Dictionary<CharacterType, double>();
+    }
+
+    /// <summary>
+    /// A building of a city at its level.
+    /// </summary>
+    public class BuildingData
+    {
+        public int Level;
+        public DictionaryInfo.Building Building;
     }
 
     /// <summary>

@@ -83,6 +83,12 @@ public class DynamicControl : Control
 
     public UIWidget UIWidget { get; private set; }
 
+    /// <summary>
+    /// Whether the control's width and height follow its content.
+    /// </summary>
+    public bool IsFlexibleWidth { get; set; }
+    public bool IsFlexibleHeight { get; set; }
+
     public int ChildCount
     {
         get { return _childs.Count; }
@@ -149,6 +155,7 @@ public class DynamicControl : Control
         Instance.SetActive(Visible);
         UIWidget = Instance.GetComponent<UIWidget>() ?? Instance.AddComponent<UIWidget>();
         (Instance.GetComponent<NguiDataContext>() ?? Instance.AddComponent<NguiDataContext>()).Context = this;
+        foreach (var child in _childs) Attach(child);
         CreateControls();
         Update();
     }
@@ -157,10 +164,18 @@ public class DynamicControl : Control
     {
     }
 
+    /// <summary>
+    /// Adds the child; it is created with this control, or at once where this one exists.
+    /// </summary>
     public void AddChild(DynamicControl child)
     {
         child.Parent = this;
         _childs.Add(child);
+        if (Instance) Attach(child);
+    }
+
+    private void Attach(DynamicControl child)
+    {
         child.InitializeResource();
         child.Instance.transform.SetParent(ContentTransform, false);
     }

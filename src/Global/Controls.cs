@@ -17,6 +17,39 @@ public class BackgroundControl : DynamicControl
 /// </summary>
 public class Scroll : DynamicControl
 {
+    /// <summary>
+    /// Removes and cleans every child.
+    /// </summary>
+    public void CleanChilds()
+    {
+        while (ChildCount > 0)
+        {
+            var child = GetChild(0);
+            RemoveChild(child);
+            child.Clean();
+        }
+    }
+}
+
+public enum HorizontalAnchor
+{
+    Left,
+    Center,
+    Right,
+}
+
+/// <summary>
+/// Lays its children out across, held to its anchor.
+/// </summary>
+public class HorizontalLayout : DynamicControl
+{
+    public HorizontalLayout(HorizontalAnchor anchor, string prefabName = null) : base(prefabName)
+    {
+        Anchor = anchor;
+        _layoutType = LayoutType.Horizontal;
+    }
+
+    public HorizontalAnchor Anchor { get; private set; }
 }
 
 /// <summary>

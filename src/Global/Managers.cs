@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Braredex.Common.Gameplay.API;
 using Data;
 
@@ -54,6 +55,23 @@ public class UnitsManager
 /// </summary>
 public static class DataHelper
 {
+    /// <summary>
+    /// How many units of the kind the city has.
+    /// </summary>
+    public static int GetAllUnitsCount(Braredex.Vikings.Server.API.Dictionary.UnitId id, int cityId)
+    {
+        var city = CoreBase.Game.User.Cities.Find(c => c.Id == cityId);
+        return city == null ? 0 : city.Units.Where(unit => unit.Id == id).Sum(unit => unit.Count);
+    }
+
+    /// <summary>
+    /// The building's name for the fraction: the first fraction's names, or the second's.
+    /// </summary>
+    public static string GetBuildingName(int buildingId, int fraction)
+    {
+        return (fraction == 0 ? Language.Buildings_1.Name : Language.Buildings_2.Name)[buildingId];
+    }
+
     public static DictionaryInfo.Wonder GetWonderById(WonderType id)
     {
         return CoreBase.Game.Dictionary.Wonders[id];

@@ -1,0 +1,81 @@
+using System.Collections.Generic;
+
+namespace DictionaryInfo
+{
+    /// <summary>
+    /// The kinds of buildings; the value indexes the buildings' name lists.
+    /// </summary>
+    public enum BuildingType
+    {
+        Castle,
+        Wall,
+        Watchtower,
+        Jewelry,
+    }
+
+    public enum BuildingBonusType
+    {
+        DefenceCityBonus,
+        WatchtowerDefenceIncrease,
+        JewelryGemFusingSpeed,
+    }
+
+    /// <summary>
+    /// A building of the game and what each of its levels gives.
+    /// </summary>
+    public class Building
+    {
+        public BuildingType Type;
+        public readonly Dictionary<int, BuildingLevel> Levels = new Dictionary<int, BuildingLevel>();
+    }
+
+    public class BuildingLevel
+    {
+        public long Power;
+        public readonly Dictionary<BuildingBonusType, double> Bonuses = new Dictionary<BuildingBonusType, double>();
+    }
+
+    /// <summary>
+    /// A research of the game and what each of its levels gives.
+    /// </summary>
+    public class Research
+    {
+        public readonly Dictionary<int, ResearchLevel> Levels = new Dictionary<int, ResearchLevel>();
+    }
+
+    public class ResearchLevel
+    {
+        public long Power;
+        public double Bonus;
+    }
+
+    public class Unit
+    {
+        public Braredex.Vikings.Server.API.Dictionary.UnitId Id;
+        public long Power;
+    }
+
+    public class HeroLevel
+    {
+        public long Xp;
+        public long Power;
+    }
+
+    /// <summary>
+    /// A skill of the hero: the bonus it gives at each level.
+    /// </summary>
+    public class HeroSkill
+    {
+        public Braredex.Vikings.Server.API.Dictionary.HeroSkillsType Type;
+        public readonly Dictionary<int, double> Levels = new Dictionary<int, double>();
+    }
+
+    /// <summary>
+    /// The bonus of a hero's skin.
+    /// </summary>
+    public class HeroSkinBonus
+    {
+        public Braredex.Vikings.Server.API.StatisticKeys.GraphStatistics.HeroSkinBonusType Type;
+        public float Value;
+    }
+}

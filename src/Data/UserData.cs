@@ -10,6 +10,9 @@ namespace Data
     /// </summary>
     public class UserData
     {
+        public long Id;
+        public VipStatusData VipStatusData = new VipStatusData();
+        public readonly List<int> DailyBonusItems = new List<int>();
         public readonly List<CityData> Cities = new List<CityData>();
         public int CurrentCityId;
         public long Power;
@@ -36,26 +39,23 @@ namespace Data
     }
 
     /// <summary>
-    /// A city of the player: its kingdom and map point, its hero, buildings and units, and its
-    /// phantom, if it has one.
+    /// The player's VIP level (Id) and points.
     /// </summary>
-    public class CityData
+    public class VipStatusData
     {
         public int Id;
-        public int KingdomId;
-        public Point Point;
-        public HeroData Hero = new HeroData();
-        public readonly Dictionary<int, BuildingData> Buildings = new Dictionary<int, BuildingData>();
-        public readonly List<UnitData> Units = new List<UnitData>();
-        public CityPhantomData CityPhantom;
+        public int Points;
     }
 
     /// <summary>
-    /// The hero: level, skin, skill levels by skill id and the armor worn.
+    /// The hero: level, energy (spell power) and its maximum, skin, skill levels by skill id and
+    /// the armor worn.
     /// </summary>
     public class HeroData
     {
         public int Level;
+        public int SpellPower;
+        public int SpellPowerMax;
         public int SkinId;
         public readonly Dictionary<int, int> Skills = new Dictionary<int, int>();
         public readonly List<ArmorData> Armors = new List<ArmorData>();

@@ -15,6 +15,8 @@ namespace DictionaryInfo
         public readonly Dictionary<int, HeroSkinBonus> HeroSkinBonuses = new Dictionary<int, HeroSkinBonus>();
         public readonly Dictionary<UnitId, Unit> Units = new Dictionary<UnitId, Unit>();
         public readonly Dictionary<ResearchType, Research> Research = new Dictionary<ResearchType, Research>();
+        public readonly Dictionary<int, Item> Items = new Dictionary<int, Item>();
+        public readonly Dictionary<int, VipLevel> VipLevels = new Dictionary<int, VipLevel>();
     }
 
     public class Wonder

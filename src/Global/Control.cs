@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using EZData;
 using UnityEngine;
 
@@ -94,6 +95,27 @@ public class DynamicControl : Control
         get { return _childs.Count; }
     }
 
+    /// <summary>
+    /// Whether the panel that holds the control is closing.
+    /// </summary>
+    public bool IsPanelCleaning
+    {
+        get
+        {
+            var control = this;
+            while (control != null && !(control is DynamicPanel)) control = control.Parent;
+            return control != null && ((DynamicPanel)control).IsCleaning;
+        }
+    }
+
+    /// <summary>
+    /// Whether the control has its instance.
+    /// </summary>
+    public bool IsCreated
+    {
+        get { return Instance; }
+    }
+
     public virtual Transform ContentTransform
     {
         get { return Instance.transform; }
@@ -155,6 +177,7 @@ public class DynamicControl : Control
         Instance.SetActive(Visible);
         UIWidget = Instance.GetComponent<UIWidget>() ?? Instance.AddComponent<UIWidget>();
         (Instance.GetComponent<NguiDataContext>() ?? Instance.AddComponent<NguiDataContext>()).Context = this;
+        Instance.AddComponent<DynamicControlFrames>().Control = this;
         foreach (var child in _childs) Attach(child);
         CreateControls();
         Update();
@@ -162,6 +185,31 @@ public class DynamicControl : Control
 
     protected virtual void CreateControls()
     {
+    }
+
+    /// <summary>
+    /// Called each frame while the instance is active, and after every Update.
+    /// </summary>
+    protected virtual void FrameUpdate()
+    {
+    }
+
+    protected virtual void FrameLateUpdate()
+    {
+    }
+
+    internal void RunFrame(bool late)
+    {
+        if (late) FrameLateUpdate();
+        else FrameUpdate();
+    }
+
+    /// <summary>
+    /// Loads the texture at the path from the bundles into the property.
+    /// </summary>
+    protected void SetImage(Property<Texture2D> property, string path, bool async)
+    {
+        Bundles.Textures.Load(new LoadWaiter<Texture2D> { sender = this, Callback = property.SetValue }, path, async, 0);
     }
 
     /// <summary>
@@ -203,6 +251,11 @@ public class DynamicControl : Control
         return _childs[index];
     }
 
+    public List<T> GetChilds<T>() where T : DynamicControl
+    {
+        return _childs.OfType<T>().ToList();
+    }
+
     /// <summary>
     /// Places the instance and, where width and height are not negative, sizes its widget; with
     /// updateControls the content is laid out again.
@@ -212,7 +265,15 @@ public class DynamicControl : Control
         Instance.transform.localPosition = new Vector3(x, y);
         if (width >= 0) UIWidget.width = width;
         if (height >= 0) UIWidget.height = height;
+        RectChanged();
         if (updateControls) Update();
+    }
+
+    /// <summary>
+    /// Called when the control's rect has been set.
+    /// </summary>
+    protected virtual void RectChanged()
+    {
     }
 
     /// <summary>
@@ -263,5 +324,23 @@ public class DynamicControl : Control
         _childs.Clear();
         if (Instance) Object.Destroy(Instance);
         Instance = null;
+    }
+}
+
+/// <summary>
+/// Hands a control's instance its frames.
+/// </summary>
+public class DynamicControlFrames : MonoBehaviour
+{
+    public DynamicControl Control;
+
+    private void Update()
+    {
+        Control.RunFrame(false);
+    }
+
+    private void LateUpdate()
+    {
+        Control.RunFrame(true);
     }
 }

@@ -17,6 +17,8 @@ public class BackgroundControl : DynamicControl
 /// </summary>
 public class Scroll : DynamicControl
 {
+    public bool AllowScroll = true;
+
     /// <summary>
     /// Removes and cleans every child.
     /// </summary>
@@ -57,16 +59,16 @@ public class HorizontalLayout : DynamicControl
 /// </summary>
 public class SpacingControl : DynamicControl
 {
-    private readonly Point _size;
+    public readonly Point Size;
 
     public SpacingControl(int width, int height = 0)
     {
-        _size = new Point(width, height);
+        Size = new Point(width, height);
     }
 
     public override Point PreferableSize
     {
-        get { return _size; }
+        get { return Size; }
     }
 }
 

@@ -76,6 +76,7 @@ public class GameModel
     public DictionaryInfo.GameDictionary Dictionary = new DictionaryInfo.GameDictionary();
     public KingdomManager KingdomManager = new KingdomManager();
     public UnitsManager UnitsManager = new UnitsManager();
+    public ItemsManager ItemsManager = new ItemsManager();
     public CompetitionsManager CompetitionsManager = new CompetitionsManager();
 }
 
@@ -88,6 +89,11 @@ public class GameParams
     /// A device short of memory: the control pool keeps nothing and preloads less.
     /// </summary>
     public bool LowMemoryConfig;
+
+    /// <summary>
+    /// The client's version, as the about panel shows it.
+    /// </summary>
+    public string VersionValue = "1.0";
 }
 
 /// <summary>

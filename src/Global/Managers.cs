@@ -64,6 +64,20 @@ public static class DataHelper
         return city == null ? 0 : city.Units.Where(unit => unit.Id == id).Sum(unit => unit.Count);
     }
 
+    public static int GetMaxVipLevel()
+    {
+        return CoreBase.Game.Dictionary.VipLevels.Keys.Max();
+    }
+
+    /// <summary>
+    /// Energy can be bought while the hero's is not full.
+    /// </summary>
+    public static bool IsEnableBuySpellPower()
+    {
+        var hero = CoreBase.Game.User.CurrentCity.Hero;
+        return hero.SpellPower < hero.SpellPowerMax;
+    }
+
     /// <summary>
     /// The building's name for the fraction: the first fraction's names, or the second's.
     /// </summary>

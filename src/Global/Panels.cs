@@ -17,9 +17,14 @@ public class DynamicPanel : DynamicControl
     public bool DontCleanPanel { get; set; }
 
     /// <summary>
+    /// Set while the panel closes.
+    /// </summary>
+    public bool IsCleaning { get; set; }
+
+    /// <summary>
     /// What the panel was opened with.
     /// </summary>
-    public PanelData PanelData { get; set; }
+    public PanelData Data { get; set; }
 
     protected override string PrefabFolder
     {
@@ -147,17 +152,34 @@ public class PanelManager : MonoBehaviour
         DynamicPanel panel;
         type = IoCSetup.ResolveType(type);
         if (!_panels.TryGetValue(type, out panel)) _panels[type] = panel = (DynamicPanel)IoCSetup.Resolve(type);
-        panel.PanelData = data ?? new PanelData();
+        panel.Data = data ?? new PanelData();
         if (PanelWillChange != null) PanelWillChange(false);
         if (ActivePanel != null) ActivePanel.Visible = false;
+        panel.IsCleaning = false;
         panel.InitializeResource();
         panel.Instance.transform.SetParent(PanelsRoot, false);
         panel.Visible = true;
         _opened.Remove(panel);
         _opened.Add(panel);
         Ngui.gui.OpenPanelsList.Add(panel);
+        panel.Data.Set("OpenTweenDone", true);
         if (PanelOpened != null) PanelOpened(panel);
         return panel;
+    }
+
+    /// <summary>
+    /// Asks or warns with up to two answers, each with its action and text.
+    /// </summary>
+    public static void OpenAlertDialog(string caption, string text, Action yesAction, string yesText, Action noAction, string noText, bool closeButtonVisible)
+    {
+        var dialog = (AlertDialog)Instance.OpenPanel(typeof(AlertDialog));
+        dialog.CaptionControl.Caption = caption;
+        dialog.CaptionControl.CloseButtonVisible = closeButtonVisible;
+        dialog.Text = text;
+        dialog.YesAction = yesAction;
+        dialog.YesText = yesText;
+        dialog.NoAction = noAction;
+        dialog.NoText = noText;
     }
 
     /// <summary>
@@ -182,6 +204,7 @@ public class PanelManager : MonoBehaviour
         if (Instance.PanelWillChange != null) Instance.PanelWillChange(Instance._opened.Count == 1);
         Instance._opened.Remove(panel);
         Ngui.gui.OpenPanelsList.Remove(panel);
+        panel.IsCleaning = true;
         panel.Visible = false;
         if (!panel.DontCleanPanel)
         {
@@ -191,13 +214,6 @@ public class PanelManager : MonoBehaviour
         if (Instance.ActivePanel != null) Instance.ActivePanel.Visible = true;
         if (Instance.PanelClosed != null) Instance.PanelClosed(panel);
     }
-}
-
-/// <summary>
-/// The caption at the top of a dialog.
-/// </summary>
-public class DialogCaptionControl : DynamicControl
-{
 }
 
 /// <summary>

@@ -9,11 +9,16 @@ public class ServerConnection
 {
     public readonly MarchRequests March = new MarchRequests();
 
+    public void Send(string request, params object[] arguments)
+    {
+        Server.GameServer.Receive(request, arguments);
+    }
+
     public class MarchRequests
     {
         public void SendMarch(int cityId, MarchType marchType, Point target, Dictionary<UnitId, int> units)
         {
-            Server.GameServer.Receive("March.SendMarch", cityId, marchType, target, units);
+            CoreBase.Server.Send("March.SendMarch", cityId, marchType, target, units);
         }
     }
 }

@@ -204,9 +204,9 @@ public class WorldSendUnitsPanel : CaptionPanel
     protected override void CreateControls()
     {
         base.CreateControls();
-        _marchType = PanelData.Get<MarchType>("marchType");
-        _target = PanelData.Get<Point>("target");
-        _maxUnits = PanelData.Get<int>("maxUnits");
+        _marchType = Data.Get<MarchType>("marchType");
+        _target = Data.Get<Point>("target");
+        _maxUnits = Data.Get<int>("maxUnits");
         Caption = Language.Common.SendMarch;
         _helper = IoCSetup.Resolve<IWorldSendUnitsPanelHelper>();
         _background = _helper.AddBackground(this);

@@ -31,14 +31,21 @@ public class UIWidget : MonoBehaviour
 public class UILabel : UIWidget
 {
     public int fontSize = 20;
+    public int maxLineCount;
     public string text;
 
     /// <summary>
-    /// The printed text's size: half the font size a character, one line high.
+    /// The printed text's size: half the font size a character of its longest line, a font size
+    /// a line, no more lines than maxLineCount where it is set.
     /// </summary>
     public Vector2 printedSize
     {
-        get { return new Vector2((text ?? "").Length * fontSize / 2f, fontSize); }
+        get
+        {
+            var lines = (text ?? "").Split('\n');
+            var count = maxLineCount > 0 ? Mathf.Min(lines.Length, maxLineCount) : lines.Length;
+            return new Vector2(lines.Max(line => line.Length) * fontSize / 2f, count * fontSize);
+        }
     }
 }
 
@@ -166,6 +173,11 @@ public abstract class UITweener : MonoBehaviour
     public void PlayReverse()
     {
         Play(false);
+    }
+
+    public void ResetToBeginning()
+    {
+        tweenFactor = _direction > 0 ? 0 : 1;
     }
 
     protected abstract void OnUpdate(float factor);

@@ -38,10 +38,17 @@ namespace UnityEngine
             Random.Generator = new System.Random(0);
         }
 
-        /// <summary>A click on the object, as the engine sends it: OnMouseUpAsButton to its behaviours.</summary>
+        /// <summary>
+        /// A click on the object, as the engine and NGUI send it: OnMouseUpAsButton and OnClick to its
+        /// behaviours.
+        /// </summary>
         public static void Click(GameObject target)
         {
-            foreach (var b in target.GetComponents<MonoBehaviour>()) Send(b, "OnMouseUpAsButton");
+            foreach (var b in target.GetComponents<MonoBehaviour>())
+            {
+                Send(b, "OnMouseUpAsButton");
+                Send(b, "OnClick");
+            }
         }
 
         public static void RunFrames(int count, float deltaTime = 1f / 30)

@@ -11,6 +11,9 @@ namespace Data
     public class UserData
     {
         public long Id;
+        public int Fraction;
+        public readonly Dictionary<MaterialClassType, int> Materials = new Dictionary<MaterialClassType, int>();
+        public readonly List<JewelData> Jewels = new List<JewelData>();
         public VipStatusData VipStatusData = new VipStatusData();
         public readonly List<int> DailyBonusItems = new List<int>();
         public readonly List<CityData> Cities = new List<CityData>();
@@ -62,10 +65,31 @@ namespace Data
     }
 
     /// <summary>
-    /// A piece of armor and the characteristics it gives.
+    /// The player's stones of one type: how many of each grade.
+    /// </summary>
+    public class JewelData
+    {
+        public int Type;
+        public readonly Dictionary<MaterialClassType, int> Classes = new Dictionary<MaterialClassType, int>();
+    }
+
+    /// <summary>
+    /// A craft under way in the forge: its key on the server and the armor it makes.
+    /// </summary>
+    public class CraftData
+    {
+        public long Key;
+        public int Id;
+    }
+
+    /// <summary>
+    /// A piece of armor: its slot, kind and grade, and the characteristics it gives.
     /// </summary>
     public class ArmorData
     {
+        public ProtectionType ProtectionType;
+        public ArmorCategory ArmorCategory;
+        public MaterialClassType ClassType;
         public readonly Dictionary<CharacterType, double> Bonuses = new Dictionary<CharacterType, double>();
     }
 

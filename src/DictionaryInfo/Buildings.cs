@@ -11,6 +11,7 @@ namespace DictionaryInfo
         Wall,
         Watchtower,
         Jewelry,
+        Forge,
     }
 
     public enum BuildingBonusType

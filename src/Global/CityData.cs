@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 
 /// <summary>
-/// A city of the player: its kingdom and map point, its hero, buildings and units, and its
-/// phantom, if it has one.
+/// A city of the player: its kingdom and map point, its hero, buildings and units, its phantom
+/// and the craft under way, if it has them, its silver and the armor in its store.
 /// </summary>
 public class CityData
 {
@@ -13,5 +13,8 @@ public class CityData
     public readonly Dictionary<int, Data.BuildingData> Buildings = new Dictionary<int, Data.BuildingData>();
     public readonly List<Data.UnitData> Units = new List<Data.UnitData>();
     public Data.CityPhantomData CityPhantom;
+    public Data.CraftData Craft;
+    public long Silver;
+    public readonly List<Data.ArmorData> Armors = new List<Data.ArmorData>();
 }
 

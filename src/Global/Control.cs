@@ -96,16 +96,47 @@ public class DynamicControl : Control
     }
 
     /// <summary>
-    /// Whether the panel that holds the control is closing.
+    /// The panel that holds the control, or the control itself where it is one.
     /// </summary>
-    public bool IsPanelCleaning
+    public DynamicPanel ParentPanel
     {
         get
         {
             var control = this;
             while (control != null && !(control is DynamicPanel)) control = control.Parent;
-            return control != null && ((DynamicPanel)control).IsCleaning;
+            return (DynamicPanel)control;
         }
+    }
+
+    /// <summary>
+    /// Whether the panel that holds the control is closing.
+    /// </summary>
+    public bool IsPanelCleaning
+    {
+        get { return ParentPanel != null && ParentPanel.IsCleaning; }
+    }
+
+    /// <summary>
+    /// A control placed by hand, which the layout passes over.
+    /// </summary>
+    public bool ExcludeFromLayout { get; set; }
+
+    /// <summary>
+    /// Hidden for a while without changing Visible, as when its panel is covered.
+    /// </summary>
+    public bool WeakVisible { get; private set; } = true;
+
+    public virtual void SetWeakVisible(bool visible)
+    {
+        WeakVisible = visible;
+        if (Instance) Instance.SetActive(Visible && visible);
+    }
+
+    public void SetRect(int width, int height)
+    {
+        UIWidget.width = width;
+        UIWidget.height = height;
+        RectChanged();
     }
 
     /// <summary>
@@ -207,9 +238,17 @@ public class DynamicControl : Control
     /// <summary>
     /// Loads the texture at the path from the bundles into the property.
     /// </summary>
-    protected void SetImage(Property<Texture2D> property, string path, bool async)
+    protected void SetImage(Property<Texture2D> property, string path, bool async = true)
     {
         Bundles.Textures.Load(new LoadWaiter<Texture2D> { sender = this, Callback = property.SetValue }, path, async, 0);
+    }
+
+    /// <summary>
+    /// Loads the texture at the path from Resources into the property; no path clears it.
+    /// </summary>
+    protected void SetImageFromResource(Property<Texture2D> property, string path)
+    {
+        property.SetValue(path == null ? null : Resources.Load<Texture2D>(path));
     }
 
     /// <summary>
@@ -286,7 +325,7 @@ public class DynamicControl : Control
         var offset = 0;
         foreach (var child in _childs)
         {
-            if (!child.Visible || !child.Instance) continue;
+            if (!child.Visible || !child.Instance || child.ExcludeFromLayout) continue;
             var size = child.PreferableSize;
             var horizontal = _layoutType == LayoutType.Horizontal;
             child.SetPositionAndRect(horizontal ? offset : 0, horizontal ? 0 : -offset, size.X, size.Y, false);

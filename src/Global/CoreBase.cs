@@ -77,6 +77,7 @@ public class GameModel
     public KingdomManager KingdomManager = new KingdomManager();
     public UnitsManager UnitsManager = new UnitsManager();
     public ItemsManager ItemsManager = new ItemsManager();
+    public CityManager CityManager = new CityManager();
     public CompetitionsManager CompetitionsManager = new CompetitionsManager();
 }
 

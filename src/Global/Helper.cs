@@ -20,6 +20,35 @@ public static class Helper
     }
 
     /// <summary>
+    /// The number with its thousands split by the separator: 12345 gives "12,345"; with fraction,
+    /// up to two decimals follow.
+    /// </summary>
+    public static string FormatNumberWithSeparator(double value, string separator = ",", bool fraction = false)
+    {
+        var format = new System.Globalization.NumberFormatInfo { NumberGroupSeparator = separator, NumberDecimalSeparator = "." };
+        return value.ToString(fraction ? "#,0.##" : "#,0", format);
+    }
+
+    /// <summary>
+    /// A number written as a percent, with at most one decimal: "12.34" gives "12.3%".
+    /// </summary>
+    public static string FormatPercent(string value)
+    {
+        var number = double.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
+        return number.ToString("0.#", System.Globalization.CultureInfo.InvariantCulture) + "%";
+    }
+
+    /// <summary>
+    /// Seconds as hours, minutes and seconds, "1:02:03", or minutes and seconds under an hour,
+    /// "02:03".
+    /// </summary>
+    public static string SecondsToString(double seconds)
+    {
+        var time = System.TimeSpan.FromSeconds(System.Math.Ceiling(seconds));
+        return time.TotalHours >= 1 ? string.Format("{0}:{1:00}:{2:00}", (int)time.TotalHours, time.Minutes, time.Seconds) : string.Format("{0:00}:{1:00}", time.Minutes, time.Seconds);
+    }
+
+    /// <summary>
     /// Splits whole seconds into weeks, days, hours, minutes and seconds.
     /// </summary>
     public static void ParseTime(double time, out TimeData times)
@@ -60,6 +89,26 @@ public class CityView_v2 : MonoBehaviour
     private void Awake()
     {
         Instance = this;
+    }
+}
+
+/// <summary>
+/// Plays the game's sounds by name; the stand-in engine plays none and keeps the last name.
+/// </summary>
+public class SoundManager
+{
+    private static readonly SoundManager _instance = new SoundManager();
+
+    public static SoundManager Instance
+    {
+        get { return _instance; }
+    }
+
+    public string LastSound { get; private set; }
+
+    public void PlaySoundByName(string name, bool loop = false, string group = "")
+    {
+        LastSound = name;
     }
 }
 

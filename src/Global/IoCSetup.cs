@@ -5,7 +5,8 @@ using System.Reflection;
 
 /// <summary>
 /// Joins the skin: a type resolves to its subclass of the same name in namespace Veltelix where
-/// one exists, an interface to the skin's class that implements it, else a type to itself. Resolve hands the arguments to its constructor; the optional
+/// one exists, an interface to the skin's class that implements it, or the program's, else a type
+/// to itself. Resolve hands the arguments to its constructor; the optional
 /// parameters left out take their defaults.
 /// </summary>
 public static class IoCSetup
@@ -27,7 +28,9 @@ public static class IoCSetup
         Type skin;
         if (!Types.TryGetValue(type, out skin))
         {
-            skin = type.Assembly.GetTypes().FirstOrDefault(t => t.Namespace == "Veltelix" && (t.Name == type.Name && t.BaseType == type || type.IsInterface && type.IsAssignableFrom(t))) ?? type;
+            var types = type.Assembly.GetTypes();
+            skin = types.FirstOrDefault(t => t.Namespace == "Veltelix" && (t.Name == type.Name && t.BaseType == type || type.IsInterface && type.IsAssignableFrom(t)))
+                ?? (type.IsInterface ? types.FirstOrDefault(t => !t.IsInterface && type.IsAssignableFrom(t)) : null) ?? type;
             Types[type] = skin;
         }
         return skin;

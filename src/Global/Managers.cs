@@ -38,6 +38,19 @@ public class CompetitionsManager
 }
 
 /// <summary>
+/// Tells when the resources of the player's cities change.
+/// </summary>
+public class CityManager
+{
+    public event Action ResourcesChanged;
+
+    public void RaiseResourcesChanged()
+    {
+        if (ResourcesChanged != null) ResourcesChanged();
+    }
+}
+
+/// <summary>
 /// Tells when the player's units change.
 /// </summary>
 public class UnitsManager

@@ -67,9 +67,13 @@ public class CaptionPanel : DynamicPanel
     }
 }
 
+/// <summary>
+/// A panel's caption: its text, and the text before it.
+/// </summary>
 public class PanelCaptionControl : DynamicControl
 {
     private readonly Property<string> _textProperty = new Property<string>();
+    private readonly Property<string> _leftTextProperty = new Property<string>();
 
     public PanelCaptionControl() : base("PanelCaption")
     {
@@ -84,6 +88,17 @@ public class PanelCaptionControl : DynamicControl
     {
         get { return TextProperty.GetValue(); }
         set { TextProperty.SetValue(value); }
+    }
+
+    public Property<string> LeftTextProperty
+    {
+        get { return _leftTextProperty; }
+    }
+
+    public string LeftText
+    {
+        get { return LeftTextProperty.GetValue(); }
+        set { LeftTextProperty.SetValue(value); }
     }
 }
 

@@ -8,10 +8,19 @@ using Braredex.Vikings.Server.API.Dictionary;
 public class ServerConnection
 {
     public readonly MarchRequests March = new MarchRequests();
+    public readonly CraftRequests Craft = new CraftRequests();
 
     public void Send(string request, params object[] arguments)
     {
         Server.GameServer.Receive(request, arguments);
+    }
+
+    public class CraftRequests
+    {
+        public void CancelCraft(int cityId, long key)
+        {
+            CoreBase.Server.Send("Craft.CancelCraft", cityId, key);
+        }
     }
 
     public class MarchRequests

@@ -1,5 +1,5 @@
 using EZData;
-using Language;
+using static Language;
 using UnityEngine;
 using Braredex.Vikings.Server.API.Dictionary;
 

@@ -28,11 +28,24 @@ public class UIWidget : MonoBehaviour
     }
 }
 
+/// <summary>
+/// A label; its width follows its text as it is set, as a label that resizes freely does.
+/// </summary>
 public class UILabel : UIWidget
 {
     public int fontSize = 20;
     public int maxLineCount;
-    public string text;
+    [SerializeField] private string _text;
+
+    public string text
+    {
+        get { return _text; }
+        set
+        {
+            _text = value;
+            width = Mathf.RoundToInt(printedSize.x);
+        }
+    }
 
     /// <summary>
     /// The printed text's size: half the font size a character of its longest line, a font size
@@ -78,6 +91,7 @@ public class UISpriteData
 public class UIPanel : MonoBehaviour
 {
     public int startingRenderQueue = 3000;
+    public UIDrawCall.Clipping clipping;
     public readonly BetterList<UIDrawCall> drawCalls = new BetterList<UIDrawCall>();
 
     private void LateUpdate()
@@ -101,6 +115,22 @@ public class UIPanel : MonoBehaviour
 public class UIDrawCall : MonoBehaviour
 {
     public int renderQueue;
+
+    public enum Clipping
+    {
+        None,
+        SoftClip,
+    }
+}
+
+public class UITexture : UIWidget
+{
+    public Texture mainTexture;
+}
+
+public class UIButton : MonoBehaviour
+{
+    public bool isEnabled = true;
 }
 
 public class UICamera : MonoBehaviour
@@ -206,5 +236,19 @@ public class TweenAlpha : UITweener
     protected override void OnUpdate(float factor)
     {
         value = Mathf.Lerp(from, to, factor);
+    }
+}
+
+/// <summary>
+/// Tweens its object's local scale.
+/// </summary>
+public class TweenScale : UITweener
+{
+    public Vector3 from = Vector3.one;
+    public Vector3 to = Vector3.one;
+
+    protected override void OnUpdate(float factor)
+    {
+        transform.localScale = Vector3.Lerp(from, to, factor);
     }
 }

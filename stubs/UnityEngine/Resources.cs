@@ -2,8 +2,8 @@
 // program. A prefab is a JSON file (path + ".json") naming the children and components that code
 // looks up; a prefab with no file loads as a blank GameObject, and any other asset as a blank
 // placeholder, each named after its path. A component is named by its type, or given as an object
-// with "type" and the values of its fields; a field that holds an object takes the path of the
-// child it points at. An atlas for LoadAll is a JSON file listing the names of
+// with "type" and the values of its fields or properties; one that holds an object takes the path
+// of the child it points at. An atlas for LoadAll is a JSON file listing the names of
 // its blank sprites. Loaded assets stay out of the scene until instantiated.
 using System;
 using System.Collections.Generic;
@@ -98,13 +98,19 @@ namespace UnityEngine
             foreach (var value in values.EnumerateObject().Where(v => v.Name != "type"))
             {
                 var field = component.GetType().GetField(value.Name);
-                if (!typeof(Object).IsAssignableFrom(field.FieldType))
+                var type = field != null ? field.FieldType : component.GetType().GetProperty(value.Name).PropertyType;
+                object content;
+                if (!typeof(Object).IsAssignableFrom(type))
                 {
-                    field.SetValue(component, value.Value.Deserialize(field.FieldType, new JsonSerializerOptions { IncludeFields = true }));
-                    continue;
+                    content = value.Value.Deserialize(type, new JsonSerializerOptions { IncludeFields = true });
                 }
-                var target = root.transform.Find(value.Value.GetString()).gameObject;
-                field.SetValue(component, field.FieldType == typeof(GameObject) ? (object)target : target.GetComponent(field.FieldType));
+                else
+                {
+                    var target = root.transform.Find(value.Value.GetString()).gameObject;
+                    content = type == typeof(GameObject) ? (object)target : target.GetComponent(type);
+                }
+                if (field != null) field.SetValue(component, content);
+                else component.GetType().GetProperty(value.Name).SetValue(component, content);
             }
         }
 

@@ -93,6 +93,29 @@ namespace Braredex.Vikings.Server.API.Dictionary
         KillerHealth,
         SiegeHealth,
         ScoutHealth,
+        Damage,
+        JewelryGemImprovingRollback,
+    }
+
+    /// <summary>
+    /// The armor slots that jewels go into.
+    /// </summary>
+    public enum ProtectionType
+    {
+        Helmet,
+        Armor,
+        Arms,
+        SmallShield,
+        LargeShield,
+    }
+
+    /// <summary>
+    /// The kinds of armor: the player's own and what is won from invaders.
+    /// </summary>
+    public enum ArmorCategory
+    {
+        PlayerItem,
+        MonsterItem,
     }
 
     /// <summary>

@@ -50,17 +50,31 @@ namespace Data
         public int Points;
     }
 
+    public enum HeroStateType
+    {
+        Normal,
+        Fantom,
+    }
+
     /// <summary>
-    /// The hero: level, energy (spell power) and its maximum, skin, skill levels by skill id and
-    /// the armor worn.
+    /// The hero: level and experience, energy (spell power) and its maximum, skin, free skill
+    /// points of the hero's and the monster tree, the phantom and its state and time left, skill
+    /// levels by skill id, the skill sets open to it and the armor worn.
     /// </summary>
     public class HeroData
     {
         public int Level;
+        public float Xp;
         public int SpellPower;
         public int SpellPowerMax;
         public int SkinId;
+        public int FreePoints;
+        public int FreePointsMonster;
+        public int FantomId;
+        public HeroStateType FantomState;
+        public double FantomTime;
         public readonly Dictionary<int, int> Skills = new Dictionary<int, int>();
+        public readonly HashSet<int> SkillSets = new HashSet<int>();
         public readonly List<ArmorData> Armors = new List<ArmorData>();
     }
 
@@ -83,13 +97,16 @@ namespace Data
     }
 
     /// <summary>
-    /// A piece of armor: its slot, kind and grade, and the characteristics it gives.
+    /// A piece of armor: its jewel slot, kind and grade, the hero's slot it is worn in (1 head, 2
+    /// armor, 3 boots, 4 weapon, 5 and 6 accessories), its icon and the characteristics it gives.
     /// </summary>
     public class ArmorData
     {
         public ProtectionType ProtectionType;
         public ArmorCategory ArmorCategory;
         public MaterialClassType ClassType;
+        public int Slot;
+        public string Icon;
         public readonly Dictionary<CharacterType, double> Bonuses = new Dictionary<CharacterType, double>();
     }
 

@@ -63,12 +63,32 @@ namespace DictionaryInfo
     }
 
     /// <summary>
-    /// A skill of the hero: the bonus it gives at each level.
+    /// A skill of the hero: its icon, the bonus it gives at each level up to MaxLevel, and what it
+    /// needs: a hero level and the levels of other skills, by skill id.
     /// </summary>
     public class HeroSkill
     {
         public Braredex.Vikings.Server.API.Dictionary.HeroSkillsType Type;
+        public string Icon;
+        public int MaxLevel;
+        public int RequiredHeroLevel;
+        public readonly Dictionary<int, int> Requirements = new Dictionary<int, int>();
         public readonly Dictionary<int, double> Levels = new Dictionary<int, double>();
+    }
+
+    /// <summary>
+    /// A look of the hero: its name, short description and model bundle.
+    /// </summary>
+    public class HeroSkin
+    {
+        public string Name;
+        public string Description;
+        public string Model;
+    }
+
+    public class Common
+    {
+        public float Value;
     }
 
     /// <summary>

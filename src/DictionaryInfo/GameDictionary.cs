@@ -18,6 +18,8 @@ namespace DictionaryInfo
         public readonly Dictionary<int, Item> Items = new Dictionary<int, Item>();
         public readonly Dictionary<int, VipLevel> VipLevels = new Dictionary<int, VipLevel>();
         public readonly Dictionary<int, Jewel> Jewels = new Dictionary<int, Jewel>();
+        public readonly Dictionary<int, Dictionary<int, HeroSkin>> HeroSkins = new Dictionary<int, Dictionary<int, HeroSkin>>();
+        public readonly Dictionary<CommonConstants, Common> Commons = new Dictionary<CommonConstants, Common>();
     }
 
     public class Wonder

@@ -10,7 +10,7 @@ namespace DictionaryInfo
     {
         public int Id;
         public ItemType Type;
-        public double Value;
+        public int Value;
         public ItemGroup ItemGroup;
         public ItemAccessTypes AccessType;
         public int SortId;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
@@ -9,9 +10,19 @@ public static class Bundles
 {
     public static readonly TextureBundles Textures = new TextureBundles();
 
+    /// <summary>
+    /// The bundle files the game knows, by path.
+    /// </summary>
+    public static readonly Dictionary<string, BundleFile> Files = new Dictionary<string, BundleFile>();
+
+    public class BundleFile
+    {
+        public string Url;
+    }
+
     public class TextureBundles
     {
-        public void Load(LoadWaiter<Texture2D> waiter, string path, bool async, int priority)
+        public void Load(LoadWaiter<Texture2D> waiter, string path, bool async, int priority = 0)
         {
             waiter.Callback(Resources.Load<Texture2D>(path));
         }

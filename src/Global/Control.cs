@@ -71,6 +71,7 @@ public class DynamicControl : Control
 {
     private readonly string _prefabName;
     private readonly List<DynamicControl> _childs = new List<DynamicControl>();
+    private readonly Dictionary<Property<Texture2D>, string> _images = new Dictionary<Property<Texture2D>, string>();
     protected LayoutType _layoutType = LayoutType.Vertical;
 
     public DynamicControl(string prefabName = null)
@@ -240,7 +241,21 @@ public class DynamicControl : Control
     /// </summary>
     protected void SetImage(Property<Texture2D> property, string path, bool async = true)
     {
+        _images[property] = path;
         Bundles.Textures.Load(new LoadWaiter<Texture2D> { sender = this, Callback = property.SetValue }, path, async, 0);
+    }
+
+    /// <summary>
+    /// Clears the textures SetImage loaded and unloads them.
+    /// </summary>
+    protected void CleanTextures()
+    {
+        foreach (var image in _images)
+        {
+            image.Key.SetValue(null);
+            Bundles.Textures.UnloadAsset(image.Value);
+        }
+        _images.Clear();
     }
 
     /// <summary>

@@ -33,6 +33,26 @@ public class Scroll : DynamicControl
     }
 }
 
+public enum VerticalAnchor
+{
+    Top,
+    Center,
+    Bottom,
+}
+
+/// <summary>
+/// Lays its children out down, held to its anchor.
+/// </summary>
+public class VerticalLayout : DynamicControl
+{
+    public VerticalLayout(VerticalAnchor anchor, string prefabName = null) : base(prefabName)
+    {
+        Anchor = anchor;
+    }
+
+    public VerticalAnchor Anchor { get; private set; }
+}
+
 public enum HorizontalAnchor
 {
     Left,

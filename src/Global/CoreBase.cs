@@ -78,6 +78,7 @@ public class GameModel
     public UnitsManager UnitsManager = new UnitsManager();
     public ItemsManager ItemsManager = new ItemsManager();
     public CityManager CityManager = new CityManager();
+    public HeroManager HeroManager = new HeroManager();
     public CompetitionsManager CompetitionsManager = new CompetitionsManager();
 }
 

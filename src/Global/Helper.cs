@@ -42,10 +42,75 @@ public static class Helper
     /// Seconds as hours, minutes and seconds, "1:02:03", or minutes and seconds under an hour,
     /// "02:03".
     /// </summary>
-    public static string SecondsToString(double seconds)
+    public static string SecondsToString(double seconds, string separator = ":")
     {
         var time = System.TimeSpan.FromSeconds(System.Math.Ceiling(seconds));
-        return time.TotalHours >= 1 ? string.Format("{0}:{1:00}:{2:00}", (int)time.TotalHours, time.Minutes, time.Seconds) : string.Format("{0:00}:{1:00}", time.Minutes, time.Seconds);
+        return time.TotalHours >= 1 ? string.Format("{0}{3}{1:00}{3}{2:00}", (int)time.TotalHours, time.Minutes, time.Seconds, separator) : string.Format("{0:00}{2}{1:00}", time.Minutes, time.Seconds, separator);
+    }
+
+    private static readonly System.Collections.Generic.Dictionary<string, Coroutine> Waits = new System.Collections.Generic.Dictionary<string, Coroutine>();
+
+    /// <summary>
+    /// Runs the action after the seconds; a key lets StopWait cancel it, and a new wait under the
+    /// same key replaces the old one.
+    /// </summary>
+    public static void Wait(float seconds, System.Action action, string key = null)
+    {
+        if (key != null) StopWait(key);
+        var wait = CoreBase.Instance.StartCoroutine(WaitRoutine(new WaitForSeconds(seconds), action, key));
+        if (key != null && action != null) Waits[key] = wait;
+    }
+
+    public static void StopWait(string key)
+    {
+        Coroutine wait;
+        if (!Waits.TryGetValue(key, out wait)) return;
+        CoreBase.Instance.StopCoroutine(wait);
+        Waits.Remove(key);
+    }
+
+    public static void Wait1Frame(System.Action action)
+    {
+        WaitFrame(1, action);
+    }
+
+    public static void WaitFrame(int frames, System.Action action)
+    {
+        CoreBase.Instance.StartCoroutine(WaitRoutine(Frames(frames), action, null));
+    }
+
+    private static System.Collections.IEnumerator Frames(int frames)
+    {
+        for (var i = 0; i < frames; i++) yield return null;
+    }
+
+    private static System.Collections.IEnumerator WaitRoutine(object wait, System.Action action, string key)
+    {
+        yield return wait;
+        if (key != null) Waits.Remove(key);
+        action();
+    }
+
+    public static RenderTexture CreateRenderTexture(int width, int height, int depth)
+    {
+        return new RenderTexture(width, height, depth);
+    }
+
+    /// <summary>
+    /// Calls the action for the transform and every transform under it.
+    /// </summary>
+    public static void Traverse(Transform transform, System.Action<Transform> action)
+    {
+        action(transform);
+        foreach (Transform child in transform) Traverse(child, action);
+    }
+
+    /// <summary>
+    /// Puts the transform and everything under it on the layer.
+    /// </summary>
+    public static void SetLayer(this Transform transform, int layer)
+    {
+        Traverse(transform, t => t.gameObject.layer = layer);
     }
 
     /// <summary>

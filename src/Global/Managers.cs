@@ -77,6 +77,48 @@ public static class DataHelper
         return city == null ? 0 : city.Units.Where(unit => unit.Id == id).Sum(unit => unit.Count);
     }
 
+    public static DictionaryInfo.HeroSkin GetHeroSkin(Data.HeroData hero, int fraction)
+    {
+        return CoreBase.Game.Dictionary.HeroSkins[fraction][hero.SkinId];
+    }
+
+    public static string GetHeroName(int skinId, int fraction)
+    {
+        return CoreBase.Game.Dictionary.HeroSkins[fraction][skinId].Name;
+    }
+
+    public static string GetHeroShortDescription(int skinId, int fraction)
+    {
+        return CoreBase.Game.Dictionary.HeroSkins[fraction][skinId].Description;
+    }
+
+    /// <summary>
+    /// The item that best fills the need: the smallest that covers it, else the largest.
+    /// </summary>
+    public static DictionaryInfo.Item FindSuitableItem(List<DictionaryInfo.Item> items, long need)
+    {
+        return items.Where(item => item.Value >= need).OrderBy(item => item.Value).FirstOrDefault() ?? items.OrderByDescending(item => item.Value).FirstOrDefault();
+    }
+
+    /// <summary>
+    /// Whether the hero falls short of what the skill's level needs: the hero's level or the
+    /// levels of the skills it needs.
+    /// </summary>
+    public static bool GetHeroSkillRequirementProblems(int skillId, int level, Data.HeroData hero)
+    {
+        var skill = CoreBase.Game.Dictionary.HeroSkills[skillId];
+        int learned;
+        return hero.Level < skill.RequiredHeroLevel || skill.Requirements.Any(need => !hero.Skills.TryGetValue(need.Key, out learned) || learned < need.Value);
+    }
+
+    /// <summary>
+    /// As for a plain skill, and the skill's set must be open to the hero.
+    /// </summary>
+    public static bool GetHeroSetSkillRequirementProblems(int skillId, int level, Data.HeroData hero, int setId)
+    {
+        return !hero.SkillSets.Contains(setId) || GetHeroSkillRequirementProblems(skillId, level, hero);
+    }
+
     public static int GetMaxVipLevel()
     {
         return CoreBase.Game.Dictionary.VipLevels.Keys.Max();

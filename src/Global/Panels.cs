@@ -130,6 +130,44 @@ public class PanelManager : MonoBehaviour
     /// </summary>
     public bool EnableShowTween = true;
 
+    /// <summary>
+    /// Set while a panel slides in.
+    /// </summary>
+    public bool IsPanelOpening { get; private set; }
+
+    /// <summary>
+    /// The root object of the interface.
+    /// </summary>
+    public GameObject BaseNguiObject
+    {
+        get { return gameObject; }
+    }
+
+    public static void ShowHeroChangeView(int cityId)
+    {
+        Instance.OpenPanel(typeof(HeroChangeViewPanel));
+    }
+
+    public static void ShowHeroXpItems()
+    {
+        Instance.OpenPanel(typeof(HeroXpItemsPanel));
+    }
+
+    public static void ShowHeroSpellPowerItems()
+    {
+        Instance.OpenPanel(typeof(HeroSpellPowerItemsPanel));
+    }
+
+    public static void ShowHeroCharacteristics(int cityId)
+    {
+        Instance.OpenPanel(typeof(HeroCharacteristicsPanel));
+    }
+
+    public static void ShowHeroSkillsCategoryPanel(int cityId)
+    {
+        Instance.OpenPanel(typeof(HeroSkillsCategoryPanel));
+    }
+
     public bool IsAnyPanelVisible
     {
         get { return _opened.Count > 0; }

@@ -3,7 +3,7 @@ using UnityEngine;
 using Data;
 using System;
 using EZData;
-using Plarium.Vikings.Server.API;
+using Braredex.Vikings.Server.API;
 using Object = UnityEngine.Object;
 
 namespace Veltelix
@@ -435,7 +435,7 @@ namespace Veltelix
 			SpellPowerSliderValue = (float)city.Hero.SpellPower / city.Hero.SpellPowerMax;
 			PowerText = Helper.FormatNumberWithSeparator(city.Hero.SpellPower, ",", false);
 
-			float maxPower = CoreBase.Game.Dictionary.Commons[Plarium.Vikings.Server.API.Dictionary.CommonConstants.MaxSpellPowerUpgrade].Value;
+			float maxPower = CoreBase.Game.Dictionary.Commons[Braredex.Vikings.Server.API.Dictionary.CommonConstants.MaxSpellPowerUpgrade].Value;
 			// The "Max" label is shown only when current power equals the MaxSpellPowerUpgrade
 			// constant.
 			if (city.Hero.SpellPower == maxPower)

@@ -22,6 +22,32 @@ namespace UnityEngine
     {
         public bool orthographic;
         public float orthographicSize = 5;
+        public RenderTexture targetTexture;
+        public CameraClearFlags clearFlags;
+        public Color backgroundColor;
+        public int cullingMask = -1;
+        public bool useOcclusionCulling = true;
+        public float fieldOfView = 60;
+        public float nearClipPlane = 0.3f;
+        public float farClipPlane = 1000;
+
+        /// <summary>The perspective or orthographic projection, as the engine builds it (OpenGL style).</summary>
+        public Matrix4x4 projectionMatrix
+        {
+            get
+            {
+                var value = orthographic
+                    ? System.Numerics.Matrix4x4.CreateOrthographic(2 * orthographicSize * aspect, 2 * orthographicSize, nearClipPlane, farClipPlane)
+                    : System.Numerics.Matrix4x4.CreatePerspectiveFieldOfView(fieldOfView * Mathf.Deg2Rad, aspect, nearClipPlane, farClipPlane);
+                return new Matrix4x4 { Value = value };
+            }
+        }
+
+        /// <summary>World to camera space, which looks down -z as the engine's does.</summary>
+        public Matrix4x4 worldToCameraMatrix
+        {
+            get { return Matrix4x4.TRS(transform.position, transform.rotation, new Vector3(1, 1, -1)).inverse; }
+        }
 
         public static Camera main
         {

@@ -237,7 +237,10 @@ namespace UnityEngine
         public static implicit operator Vector4(Color c) { return new Vector4(c.r, c.g, c.b, c.a); }
     }
 
-    /// <summary>A transformation matrix; the maths is System.Numerics' (row vectors).</summary>
+    /// <summary>
+    /// A transformation matrix; the maths is System.Numerics' (row vectors), so a * b applies b
+    /// first, as the engine's column-vector matrices do.
+    /// </summary>
     public struct Matrix4x4
     {
         internal System.Numerics.Matrix4x4 Value;
@@ -252,6 +255,11 @@ namespace UnityEngine
             };
         }
 
+        public static Matrix4x4 operator *(Matrix4x4 a, Matrix4x4 b)
+        {
+            return new Matrix4x4 { Value = b.Value * a.Value };
+        }
+
         public Matrix4x4 inverse
         {
             get
@@ -260,6 +268,53 @@ namespace UnityEngine
                 System.Numerics.Matrix4x4.Invert(Value, out result);
                 return new Matrix4x4 { Value = result };
             }
+        }
+    }
+
+    [Serializable]
+    public struct Keyframe
+    {
+        public float time;
+        public float value;
+        public float inTangent;
+        public float outTangent;
+
+        public Keyframe(float time, float value, float inTangent = 0, float outTangent = 0)
+        {
+            this.time = time;
+            this.value = value;
+            this.inTangent = inTangent;
+            this.outTangent = outTangent;
+        }
+    }
+
+    /// <summary>A curve through its keys, Hermite between each two with their tangents.</summary>
+    [Serializable]
+    public class AnimationCurve
+    {
+        public Keyframe[] keys;
+
+        public AnimationCurve(params Keyframe[] keys)
+        {
+            this.keys = keys;
+        }
+
+        public float Evaluate(float time)
+        {
+            if (keys.Length == 0) return 0;
+            if (time <= keys[0].time) return keys[0].value;
+            for (var i = 1; i < keys.Length; i++)
+            {
+                if (time > keys[i].time) continue;
+                var a = keys[i - 1];
+                var b = keys[i];
+                var span = b.time - a.time;
+                var t = (time - a.time) / span;
+                var t2 = t * t;
+                var t3 = t2 * t;
+                return (2 * t3 - 3 * t2 + 1) * a.value + (t3 - 2 * t2 + t) * span * a.outTangent + (-2 * t3 + 3 * t2) * b.value + (t3 - t2) * span * b.inTangent;
+            }
+            return keys[keys.Length - 1].value;
         }
     }
 

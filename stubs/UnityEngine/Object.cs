@@ -176,9 +176,12 @@ namespace UnityEngine
             }
         }
 
+        /// <summary>An active object by name; a name starting with '/' finds a root object.</summary>
         public static GameObject Find(string name)
         {
-            return PlayerLoop.Objects.FirstOrDefault(g => g && g.activeInHierarchy && g.name == name);
+            var root = name.StartsWith("/");
+            if (root) name = name.Substring(1);
+            return PlayerLoop.Objects.FirstOrDefault(g => g && g.activeInHierarchy && g.name == name && (!root || g.transform.parent == null));
         }
     }
 
@@ -216,6 +219,13 @@ namespace UnityEngine
         public T[] GetComponents<T>()
         {
             return gameObject.GetComponents<T>();
+        }
+
+        public T[] GetComponentsInParent<T>(bool includeInactive = false)
+        {
+            var found = new List<T>();
+            for (var t = transform; t != null; t = t.parent) found.AddRange(t.GetComponents<T>());
+            return found.ToArray();
         }
 
         public T GetComponentInChildren<T>(bool includeInactive = false)

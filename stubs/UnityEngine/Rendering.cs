@@ -30,7 +30,17 @@ namespace UnityEngine
 
         public Matrix4x4 worldToLocalMatrix
         {
-            get { return Matrix4x4.TRS(transform.position, transform.rotation, transform.lossyScale).inverse; }
+            get { return transform.localToWorldMatrix.inverse; }
+        }
+
+        /// <summary>A unit cube around the object, scaled with it.</summary>
+        public Bounds bounds
+        {
+            get
+            {
+                var half = transform.lossyScale / 2;
+                return new Bounds { min = transform.position - half, max = transform.position + half };
+            }
         }
 
         public Material material
@@ -145,6 +155,16 @@ namespace UnityEngine
         public void SetMatrix(string propertyName, Matrix4x4 value)
         {
             _values[propertyName] = value;
+        }
+
+        public void SetTexture(string propertyName, Texture value)
+        {
+            _values[propertyName] = value;
+        }
+
+        public Texture GetTexture(string propertyName)
+        {
+            return Get<Texture>(propertyName);
         }
 
         private T Get<T>(string propertyName)

@@ -71,6 +71,11 @@ namespace UnityEngine
             get { return rotation * Vector3.forward; }
         }
 
+        public Matrix4x4 localToWorldMatrix
+        {
+            get { return Matrix4x4.TRS(position, rotation, lossyScale); }
+        }
+
         public Transform parent
         {
             get { return _parent; }

@@ -12,6 +12,16 @@ namespace Braredex.Vikings.Server.API.Dictionary
         ClanSpellpower,
         Resource,
         Boost,
+        HeroRename,
+    }
+
+    /// <summary>
+    /// The common constants of the game's rules.
+    /// </summary>
+    public enum CommonConstants
+    {
+        MaxSpellPowerUpgrade,
+        MetalPerSpellpower,
     }
 
     /// <summary>

@@ -11,6 +11,7 @@ namespace Data
     public class UserData
     {
         public long Id;
+        public string Name;
         public int Fraction;
         public readonly Dictionary<MaterialClassType, int> Materials = new Dictionary<MaterialClassType, int>();
         public readonly List<JewelData> Jewels = new List<JewelData>();
@@ -79,6 +80,27 @@ namespace Data
     }
 
     /// <summary>
+    /// Another player as the server shows them: the player, their hero, their statistics and
+    /// their clan (0 for none).
+    /// </summary>
+    public class UserStatistic
+    {
+        public UserData User = new UserData();
+        public HeroData Hero = new HeroData();
+        public int AllianceId;
+        public readonly Dictionary<StatisticType, double> Statistics = new Dictionary<StatisticType, double>();
+    }
+
+    /// <summary>
+    /// A jewel set in a piece of armor: its stone type and grade.
+    /// </summary>
+    public class ArmorJewelData
+    {
+        public int JewelryType;
+        public MaterialClassType ClassType;
+    }
+
+    /// <summary>
     /// The player's stones of one type: how many of each grade.
     /// </summary>
     public class JewelData
@@ -107,6 +129,7 @@ namespace Data
         public MaterialClassType ClassType;
         public int Slot;
         public string Icon;
+        public readonly Dictionary<int, ArmorJewelData> Jewels = new Dictionary<int, ArmorJewelData>();
         public readonly Dictionary<CharacterType, double> Bonuses = new Dictionary<CharacterType, double>();
     }
 

@@ -86,6 +86,14 @@ public class DynamicControl : Control
     public UIWidget UIWidget { get; private set; }
 
     /// <summary>
+    /// The panel of the control's instance, where it is one.
+    /// </summary>
+    public UIPanel UIPanel
+    {
+        get { return Instance.GetComponent<UIPanel>(); }
+    }
+
+    /// <summary>
     /// Whether the control's width and height follow its content.
     /// </summary>
     public bool IsFlexibleWidth { get; set; }
@@ -212,10 +220,18 @@ public class DynamicControl : Control
         Instance.AddComponent<DynamicControlFrames>().Control = this;
         foreach (var child in _childs) Attach(child);
         CreateControls();
+        UpdateData();
         Update();
     }
 
     protected virtual void CreateControls()
+    {
+    }
+
+    /// <summary>
+    /// Shows the control's data; called once the control is created, and where its data changes.
+    /// </summary>
+    protected virtual void UpdateData()
     {
     }
 
@@ -261,7 +277,7 @@ public class DynamicControl : Control
     /// <summary>
     /// Loads the texture at the path from Resources into the property; no path clears it.
     /// </summary>
-    protected void SetImageFromResource(Property<Texture2D> property, string path)
+    protected void SetImageFromResource(Property<Texture2D> property, string path, bool cache = false, bool async = false)
     {
         property.SetValue(path == null ? null : Resources.Load<Texture2D>(path));
     }

@@ -113,6 +113,7 @@ public class AlertDialog : DynamicDialog
 
     public void YesClick()
     {
+        Data.DialogSuccessResult = true;
         if (YesAction != null) YesAction();
     }
 

@@ -91,6 +91,21 @@ public static class Helper
         action();
     }
 
+    /// <summary>
+    /// The number in Roman numerals: 4 gives "IV", 14 gives "XIV".
+    /// </summary>
+    public static string ToRomanString(int number)
+    {
+        var values = new[] { 1000, 900, 500, 400, 100, 90, 50, 40, 10, 9, 5, 4, 1 };
+        var numerals = new[] { "M", "CM", "D", "CD", "C", "XC", "L", "XL", "X", "IX", "V", "IV", "I" };
+        var result = new System.Text.StringBuilder();
+        for (var i = 0; i < values.Length; i++)
+        {
+            for (; number >= values[i]; number -= values[i]) result.Append(numerals[i]);
+        }
+        return result.ToString();
+    }
+
     public static RenderTexture CreateRenderTexture(int width, int height, int depth)
     {
         return new RenderTexture(width, height, depth);

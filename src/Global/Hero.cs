@@ -51,18 +51,15 @@ public class HeroManager
 }
 
 /// <summary>
-/// The hero's gear: for each of the six slots the icon of the armor worn and its grade's
-/// background, and the icons of the rename and change-look buttons. A slot's click opens the
-/// inventory for that slot.
+/// The gear of a hero: for each of the six slots (1 head, 2 armor, 3 boots, 4 weapon, 5 and 6
+/// accessories) the icon of the armor worn and its grade's background.
 /// </summary>
-public class HeroEquipmentBlock : DynamicControl
+public class GearControl : DynamicControl
 {
     private readonly Property<Texture2D>[] _images = Enumerable.Range(0, 6).Select(i => new Property<Texture2D>()).ToArray();
     private readonly Property<Texture2D>[] _classTypes = Enumerable.Range(0, 6).Select(i => new Property<Texture2D>()).ToArray();
-    private readonly Property<Texture2D> _changeNameIconProperty = new Property<Texture2D>();
-    private readonly Property<Texture2D> _changeSkinIconProperty = new Property<Texture2D>();
 
-    public HeroEquipmentBlock() : base("Hero/HeroEquipmentBlock")
+    public GearControl(string prefab) : base(prefab)
     {
     }
 
@@ -90,6 +87,33 @@ public class HeroEquipmentBlock : DynamicControl
     public Texture2D WearedWeaponClassType { get { return _classTypes[3].GetValue(); } }
     public Texture2D WearedAccessoriesLeftClassType { get { return _classTypes[4].GetValue(); } }
     public Texture2D WearedAccessoriesRightClassType { get { return _classTypes[5].GetValue(); } }
+
+    /// <summary>
+    /// Shows the armor worn.
+    /// </summary>
+    protected void ShowGear(List<ArmorData> armors)
+    {
+        for (var slot = 1; slot <= 6; slot++)
+        {
+            var armor = armors.FirstOrDefault(a => a.Slot == slot);
+            SetImageFromResource(_images[slot - 1], armor == null ? null : armor.Icon);
+            SetImageFromResource(_classTypes[slot - 1], armor == null ? null : "materialClassBackground/material_background" + (int)armor.ClassType);
+        }
+    }
+}
+
+/// <summary>
+/// The hero's gear block, with the icons of the rename and change-look buttons. A slot's click
+/// opens the inventory for that slot.
+/// </summary>
+public class HeroEquipmentBlock : GearControl
+{
+    private readonly Property<Texture2D> _changeNameIconProperty = new Property<Texture2D>();
+    private readonly Property<Texture2D> _changeSkinIconProperty = new Property<Texture2D>();
+
+    public HeroEquipmentBlock() : base("Hero/HeroEquipmentBlock")
+    {
+    }
 
     public Property<Texture2D> ChangeNameIconProperty
     {
@@ -124,12 +148,7 @@ public class HeroEquipmentBlock : DynamicControl
     /// </summary>
     public void UpdateGear()
     {
-        for (var slot = 1; slot <= 6; slot++)
-        {
-            var armor = CoreBase.Game.User.CurrentCity.Hero.Armors.FirstOrDefault(a => a.Slot == slot);
-            SetImageFromResource(_images[slot - 1], armor == null ? null : armor.Icon);
-            SetImageFromResource(_classTypes[slot - 1], armor == null ? null : "materialClassBackground/material_background" + (int)armor.ClassType);
-        }
+        ShowGear(CoreBase.Game.User.CurrentCity.Hero.Armors);
     }
 
     /// <summary>

@@ -168,7 +168,7 @@ public class BaseItem : DynamicControl
         _spacing = AddChild(new SpacingControl(768, 256));
     }
 
-    protected virtual void UpdateData()
+    protected override void UpdateData()
     {
         if (Item == null) return;
         var sold = Item.AccessType != ItemAccessTypes.Okular;

@@ -574,22 +574,7 @@ public class ReadyToCombineBlock : DynamicControl
 
     protected string GetColorByMaterialClass(MaterialClassType classType)
     {
-        var colors = IoCSetup.Resolve<IColorsHelper>();
-        switch (classType)
-        {
-            case MaterialClassType.Usual:
-                return colors.GetUsualColor();
-            case MaterialClassType.Unusual:
-                return colors.GetUnusualColor();
-            case MaterialClassType.Magic:
-                return colors.GetMagicColor();
-            case MaterialClassType.Epic:
-                return colors.GetEpicColor();
-            case MaterialClassType.Legendary:
-                return colors.GetLegendaryColor();
-            default:
-                return colors.GetSimpleColor();
-        }
+        return IoCSetup.Resolve<IColorsHelper>().GetColor(classType);
     }
 }
 

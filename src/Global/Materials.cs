@@ -54,6 +54,31 @@ public interface IColorsHelper
     string GetLegendaryColor();
 }
 
+public static class ColorsHelperExtensions
+{
+    /// <summary>
+    /// The colour tag of the grade; an unknown grade takes the simple one.
+    /// </summary>
+    public static string GetColor(this IColorsHelper colors, MaterialClassType classType)
+    {
+        switch (classType)
+        {
+            case MaterialClassType.Usual:
+                return colors.GetUsualColor();
+            case MaterialClassType.Unusual:
+                return colors.GetUnusualColor();
+            case MaterialClassType.Magic:
+                return colors.GetMagicColor();
+            case MaterialClassType.Epic:
+                return colors.GetEpicColor();
+            case MaterialClassType.Legendary:
+                return colors.GetLegendaryColor();
+            default:
+                return colors.GetSimpleColor();
+        }
+    }
+}
+
 public class ColorsHelper : IColorsHelper
 {
     public string GetSimpleColor()

@@ -30,6 +30,15 @@ public class DynamicPanel : DynamicControl
     {
         get { return "GUI/Dynamics/Panels/"; }
     }
+
+    /// <summary>
+    /// A panel's instance is an NGUI panel.
+    /// </summary>
+    protected override void CreateControls()
+    {
+        base.CreateControls();
+        if (UIPanel == null) Instance.AddComponent<UIPanel>();
+    }
 }
 
 /// <summary>
@@ -105,7 +114,8 @@ public class PanelCaptionControl : DynamicControl
 /// <summary>
 /// Shows the panels: the one opened last is the active one; Back closes it and shows the one
 /// under it again. PanelWillChange tells beforehand whether the scene will be visible, with no
-/// panel open; PanelOpened and PanelClosed follow.
+/// panel open; PanelOpened and PanelClosed follow. With show tweens on, the skin's tweener slides
+/// a panel or dialog in, and out before it is hidden and cleaned.
 /// </summary>
 public class PanelManager : MonoBehaviour
 {
@@ -129,6 +139,11 @@ public class PanelManager : MonoBehaviour
     /// Whether panels slide in and out as they open and close.
     /// </summary>
     public bool EnableShowTween = true;
+
+    /// <summary>
+    /// The scale of the interface.
+    /// </summary>
+    public float Scale = 1;
 
     /// <summary>
     /// Set while a panel slides in.
@@ -215,7 +230,12 @@ public class PanelManager : MonoBehaviour
         _opened.Remove(panel);
         _opened.Add(panel);
         Ngui.gui.OpenPanelsList.Add(panel);
-        panel.Data.Set("OpenTweenDone", true);
+        IsPanelOpening = true;
+        Tweener(panel, control =>
+        {
+            IsPanelOpening = false;
+            panel.Data.Set("OpenTweenDone", true);
+        }).Show();
         if (PanelOpened != null) PanelOpened(panel);
         return panel;
     }
@@ -258,14 +278,25 @@ public class PanelManager : MonoBehaviour
         Instance._opened.Remove(panel);
         Ngui.gui.OpenPanelsList.Remove(panel);
         panel.IsCleaning = true;
-        panel.Visible = false;
-        if (!panel.DontCleanPanel)
-        {
-            panel.Clean();
-            Instance._panels.Remove(panel.GetType());
-        }
+        if (!panel.DontCleanPanel) Instance._panels.Remove(panel.GetType());
         if (Instance.ActivePanel != null) Instance.ActivePanel.Visible = true;
+        Instance.Tweener(panel, control =>
+        {
+            if (Instance._opened.Contains(panel)) return;
+            panel.Visible = false;
+            if (!panel.DontCleanPanel) panel.Clean();
+        }).Hide();
         if (Instance.PanelClosed != null) Instance.PanelClosed(panel);
+    }
+
+    /// <summary>
+    /// The skin's tweener for the panel or dialog, or one that animates nothing when show tweens
+    /// are off.
+    /// </summary>
+    private PanelTweener Tweener(DynamicPanel panel, Action<DynamicControl> done)
+    {
+        if (!EnableShowTween) return new PanelTweener(panel, done);
+        return panel is DynamicDialog ? IoCSetup.Resolve<DialogTweener>(panel, done) : IoCSetup.Resolve<PanelTweener>(panel, done);
     }
 }
 
@@ -328,6 +359,11 @@ public class NoMoreCountDialog : DynamicDialog
 public class PanelData
 {
     private readonly Dictionary<string, object> _values = new Dictionary<string, object>();
+
+    /// <summary>
+    /// Set when a dialog closes with its positive answer.
+    /// </summary>
+    public bool DialogSuccessResult { get; set; }
 
     public void Set(string key, object value)
     {

@@ -86,7 +86,7 @@ public class HeroSceneHelper : Veltelix.ModelSceneHelper
         input.Widget = widget;
     }
 
-    public void SetSlot(int slotId, Texture2D texture, Texture2D background, bool immediately)
+    public void SetSlot(int slotId, Texture2D texture, Texture2D background, bool immediately, bool isEnemy = false)
     {
         var slot = _scene ? _scene.transform.Find("Slot_" + slotId) : null;
         if (slot == null) return;

@@ -1,5 +1,5 @@
 using UnityEngine;
-using Plarium.Vikings.Server.API.Dictionary;
+using Braredex.Vikings.Server.API.Dictionary;
 using Veltelix;
 
 namespace Veltelix

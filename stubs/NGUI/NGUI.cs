@@ -92,6 +92,25 @@ public class UIPanel : MonoBehaviour
 {
     public int startingRenderQueue = 3000;
     public UIDrawCall.Clipping clipping;
+    public float alpha = 1;
+
+    /// <summary>
+    /// The offset of the panel's content, which this game's tweens slide.
+    /// </summary>
+    public Vector2 scrollPosition;
+
+    /// <summary>
+    /// The alpha the panel's widgets are drawn with: the panel's own, with the widget's.
+    /// </summary>
+    public float finalAlpha { get; private set; } = 1;
+
+    /// <summary>
+    /// Takes the panel's alpha into its widgets at once, instead of at the next draw.
+    /// </summary>
+    public void InvalidateAlpha(bool includeChildren)
+    {
+        finalAlpha = alpha;
+    }
     public readonly BetterList<UIDrawCall> drawCalls = new BetterList<UIDrawCall>();
 
     private void LateUpdate()
@@ -175,6 +194,8 @@ public class BetterList<T>
 public abstract class UITweener : MonoBehaviour
 {
     public float duration = 1;
+    public AnimationCurve animationCurve = new AnimationCurve(new Keyframe(0, 0, 0, 1), new Keyframe(1, 1, 1, 0));
+    public List<EventDelegate> onFinished = new List<EventDelegate>();
 
     private float _factor;
     private int _direction = 1;
@@ -185,7 +206,7 @@ public abstract class UITweener : MonoBehaviour
         set
         {
             _factor = Mathf.Clamp01(value);
-            OnUpdate(_factor);
+            OnUpdate(animationCurve.Evaluate(_factor));
         }
     }
 
@@ -215,12 +236,32 @@ public abstract class UITweener : MonoBehaviour
     private void Update()
     {
         tweenFactor = _factor + _direction * Time.deltaTime / duration;
-        if (_direction > 0 ? _factor >= 1 : _factor <= 0) enabled = false;
+        if (_direction > 0 ? _factor < 1 : _factor > 0) return;
+        enabled = false;
+        foreach (var finished in onFinished.ToList()) finished.Execute();
     }
 }
 
 /// <summary>
-/// Tweens the alpha of the widget on its object.
+/// A callback of NGUI's, as a tween's onFinished holds them.
+/// </summary>
+public class EventDelegate
+{
+    private readonly System.Action _callback;
+
+    public EventDelegate(System.Action callback)
+    {
+        _callback = callback;
+    }
+
+    public void Execute()
+    {
+        _callback();
+    }
+}
+
+/// <summary>
+/// Tweens the alpha of the panel on its object, or else of its widget.
 /// </summary>
 public class TweenAlpha : UITweener
 {
@@ -229,8 +270,17 @@ public class TweenAlpha : UITweener
 
     public float value
     {
-        get { return GetComponent<UIWidget>().alpha; }
-        set { GetComponent<UIWidget>().alpha = value; }
+        get
+        {
+            var panel = GetComponent<UIPanel>();
+            return panel != null ? panel.alpha : GetComponent<UIWidget>().alpha;
+        }
+        set
+        {
+            var panel = GetComponent<UIPanel>();
+            if (panel != null) panel.alpha = value;
+            else GetComponent<UIWidget>().alpha = value;
+        }
     }
 
     protected override void OnUpdate(float factor)

@@ -57,6 +57,7 @@ namespace Game.Tests
             Assert.Same(panel.Instance.transform, content.Instance.transform.parent);
 
             PanelManager.Back();
+            PlayerLoop.RunFrames(10);
             Assert.False(panel.Instance.activeSelf);
             Assert.Same(panel, PanelManager.Instance.OpenPanel(typeof(BookmarksPanel)));
             Assert.Same(content, panel.GetChild(1));

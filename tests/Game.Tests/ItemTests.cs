@@ -76,7 +76,9 @@ namespace Game.Tests
             var content = PanelManager.Instance.OpenPanel(typeof(ItemShopContent), data);
             var list = content.GetChilds<Scroll>().Single();
             Assert.Equal(new[] { 1, 2, 3, 5, 7 }, list.GetChilds<ShopItem>().Select(c => c.Item.SortId));
-            PlayerLoop.RunFrame();
+            PlayerLoop.RunFrames(4);
+            Assert.Equal(5, list.ChildCount);
+            PlayerLoop.RunFrames(6);
             Assert.Equal(new[] { 1, 2, 3, 5, 7, 8, 9 }, list.GetChilds<ShopItem>().Select(c => c.Item.SortId));
 
             PanelManager.Back();

@@ -72,6 +72,7 @@ namespace Game.Tests
         {
             protected override void CreateControls()
             {
+                base.CreateControls();
                 AddChild<DialogCaptionControl>(new DialogCaptionControl()).UIWidget.height = 60;
                 AddChild<DynamicControl>(new DynamicControl()).UIWidget.height = 30;
             }

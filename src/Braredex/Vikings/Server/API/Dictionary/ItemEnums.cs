@@ -16,6 +16,19 @@ namespace Braredex.Vikings.Server.API.Dictionary
     }
 
     /// <summary>
+    /// The tier of a unit; tier 0 has no number.
+    /// </summary>
+    public enum UnitTier
+    {
+        None,
+        Tier1,
+        Tier2,
+        Tier3,
+        Tier4,
+        Tier5,
+    }
+
+    /// <summary>
     /// The common constants of the game's rules.
     /// </summary>
     public enum CommonConstants

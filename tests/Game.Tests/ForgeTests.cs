@@ -10,14 +10,6 @@ namespace Game.Tests
 {
     public class ForgeTests : TestGame
     {
-        private static CityData City()
-        {
-            var city = new CityData { Id = 1 };
-            CoreBase.Game.User.Cities.Add(city);
-            CoreBase.Game.User.CurrentCityId = 1;
-            return city;
-        }
-
         private static Jewel Stone(int type)
         {
             var jewel = new Jewel { Name = "Ruby" };

@@ -20,10 +20,7 @@ namespace Game.Tests
         {
             Boot(Texts);
             CoreBase.Params.LowMemoryConfig = lowMemory;
-            var city = new CityData { Id = 1 };
-            CoreBase.Game.User.Cities.Add(city);
-            CoreBase.Game.User.CurrentCityId = 1;
-            var hero = city.Hero;
+            var hero = City().Hero;
             hero.Level = 3;
             hero.Xp = 450;
             hero.SpellPower = 30;

@@ -94,10 +94,8 @@ namespace Game.Tests
         public void ItemsAreCheckedBeforeUseAndBuyAndAYesIsRemembered()
         {
             Boot(frames: 2);
-            var city = new CityData { Id = 1 };
+            var city = City();
             city.Hero.Level = 2;
-            CoreBase.Game.User.Cities.Add(city);
-            CoreBase.Game.User.CurrentCityId = 1;
             CoreBase.Game.Dictionary.HeroLevels[2] = new HeroLevel();
             for (var level = 1; level <= 3; level++) CoreBase.Game.Dictionary.VipLevels[level] = new VipLevel();
             CoreBase.Game.User.VipStatusData.Id = 3;

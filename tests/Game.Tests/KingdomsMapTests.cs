@@ -9,13 +9,6 @@ namespace Game.Tests
 {
     public class KingdomsMapTests : TestGame
     {
-        private static GameObject Make(string name, Transform parent = null)
-        {
-            var gameObject = new GameObject(name);
-            if (parent != null) gameObject.transform.SetParent(parent, false);
-            return gameObject;
-        }
-
         private static KingdomUILabelWithBorder MakeLabel(Transform parent)
         {
             var label = Make("Label", parent).AddComponent<KingdomUILabelWithBorder>();
@@ -43,8 +36,7 @@ namespace Game.Tests
 
         internal static KingdomsView BuildMap()
         {
-            CoreBase.Game.User.Cities.Add(new CityData { Id = 1, KingdomId = 1 });
-            CoreBase.Game.User.CurrentCityId = 1;
+            City().KingdomId = 1;
             CoreBase.Game.Dictionary.Wonders[WonderType.None] = new DictionaryInfo.Wonder { WonderMapIcon = "Wonders/None" };
             AddKingdom(1, 0, 0);
             AddKingdom(2, -1, 0);

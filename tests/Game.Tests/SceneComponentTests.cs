@@ -8,13 +8,6 @@ namespace Game.Tests
 {
     public class SceneComponentTests : TestGame
     {
-        private static T Add<T>(string name, Transform parent = null) where T : Component
-        {
-            var gameObject = new GameObject(name);
-            if (parent != null) gameObject.transform.SetParent(parent, false);
-            return gameObject.AddComponent<T>();
-        }
-
         private static Material MaterialWith(string property)
         {
             var material = new Material(Shader.Find("Custom/Unit"));

@@ -14,14 +14,6 @@ namespace Game.Tests
 {
     public class StatisticsTests : TestGame
     {
-        private static CityData City()
-        {
-            var city = new CityData { Id = 1 };
-            CoreBase.Game.User.Cities.Add(city);
-            CoreBase.Game.User.CurrentCityId = 1;
-            return city;
-        }
-
         private static IEnumerable<DynamicControl> Children(DynamicControl control)
         {
             return Enumerable.Range(0, control.ChildCount).Select(control.GetChild);

@@ -29,6 +29,30 @@ namespace Game.Tests
             return path;
         }
 
+        /// <summary>Gives the player a city and makes it the current one.</summary>
+        public static CityData City(int id = 1)
+        {
+            var city = new CityData { Id = id };
+            CoreBase.Game.User.Cities.Add(city);
+            CoreBase.Game.User.CurrentCityId = id;
+            return city;
+        }
+
+        /// <summary>A new object under the parent, at the local position.</summary>
+        public static GameObject Make(string name, Transform parent = null, Vector3 position = default(Vector3))
+        {
+            var gameObject = new GameObject(name);
+            if (parent != null) gameObject.transform.SetParent(parent, false);
+            gameObject.transform.localPosition = position;
+            return gameObject;
+        }
+
+        /// <summary>A new object with the component.</summary>
+        public static T Add<T>(string name, Transform parent = null, Vector3 position = default(Vector3)) where T : Component
+        {
+            return Make(name, parent, position).AddComponent<T>();
+        }
+
         /// <summary>Creates the boot object with CoreBase and a table, as the host does.</summary>
         public static CoreBase Boot(Dictionary<string, string> texts = null, int frames = 1)
         {

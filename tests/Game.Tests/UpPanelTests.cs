@@ -70,12 +70,10 @@ namespace Game.Tests
         public void SendUnitsPanelSendsTheChosenUnitsOrTellsTheLimit()
         {
             Boot(new Dictionary<string, string> { { "id6804", "You have" } }, 12);
-            var city = new CityData { Id = 4 };
+            var city = City(4);
             city.Units.Add(new UnitData { Id = UnitId.Melee, Count = 10 });
             city.Units.Add(new UnitData { Id = UnitId.Ranged, Count = 0 });
             city.Units.Add(new UnitData { Id = UnitId.Cavalry, Count = 5 });
-            CoreBase.Game.User.Cities.Add(city);
-            CoreBase.Game.User.CurrentCityId = 4;
 
             var panel = (WorldSendUnitsPanel)OpenSendUnits(MarchType.Attack, 12);
             Assert.IsType<Veltelix.WorldSendUnitsPanel>(panel);

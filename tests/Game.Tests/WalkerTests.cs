@@ -8,14 +8,6 @@ namespace Game.Tests
 {
     public class WalkerTests : TestGame
     {
-        private static T Add<T>(string name, Transform parent = null, Vector3 position = default(Vector3)) where T : Component
-        {
-            var gameObject = new GameObject(name);
-            if (parent != null) gameObject.transform.SetParent(parent, false);
-            gameObject.transform.localPosition = position;
-            return gameObject.AddComponent<T>();
-        }
-
         private static Walker MakeWalker(string name, float speed, params string[] clips)
         {
             var gameObject = new GameObject(name);

@@ -313,10 +313,7 @@ public abstract class HeroItemsPanel : CaptionPanel
 
     protected void ItemOnUseClick(Item item)
     {
-        IoCSetup.Resolve<IItemActionValidator>().ValidateUse(item, ok =>
-        {
-            if (ok) CoreBase.Server.Send("Items.UseItem", CoreBase.Game.User.CurrentCityId, item.Id);
-        });
+        BaseItem.Use(item);
     }
 
     protected virtual void AddTopSpacing()

@@ -204,22 +204,30 @@ public class BaseItem : DynamicControl
 
     public void UseClick()
     {
-        Validator.ValidateUse(Item, ok => Send(ok, "Items.UseItem"));
+        Use(Item);
     }
 
     public void BuyClick()
     {
-        Validator.ValidateBuy(Item, ok => Send(ok, "Items.BuyItem"));
+        Validator.ValidateBuy(Item, ok => Send(ok, "Items.BuyItem", Item));
     }
 
     public void BuyAndUseClick()
     {
-        Validator.ValidateBuyAndUse(Item, ok => Send(ok, "Items.BuyAndUseItem"));
+        Validator.ValidateBuyAndUse(Item, ok => Send(ok, "Items.BuyAndUseItem", Item));
     }
 
-    private void Send(bool allowed, string request)
+    /// <summary>
+    /// Uses the item in the current city, once the validator allows it.
+    /// </summary>
+    public static void Use(Item item)
     {
-        if (allowed) CoreBase.Server.Send(request, CoreBase.Game.User.CurrentCityId, Item.Id);
+        Validator.ValidateUse(item, ok => Send(ok, "Items.UseItem", item));
+    }
+
+    private static void Send(bool allowed, string request, Item item)
+    {
+        if (allowed) CoreBase.Server.Send(request, CoreBase.Game.User.CurrentCityId, item.Id);
     }
 
     public override void Clean()

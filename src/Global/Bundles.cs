@@ -1,10 +1,11 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
 /// The asset bundles the game downloads. The textures come as blank placeholders named after
-/// their paths (Resources.Load), handed to the waiter's callback as they load.
+/// their paths (Resources.Load), handed to the waiter's callback as they load, on the next frame.
 /// </summary>
 public static class Bundles
 {
@@ -24,6 +25,12 @@ public static class Bundles
     {
         public void Load(LoadWaiter<Texture2D> waiter, string path, bool async, int priority = 0)
         {
+            CoreBase.Instance.StartCoroutine(Deliver(waiter, path));
+        }
+
+        private static IEnumerator Deliver(LoadWaiter<Texture2D> waiter, string path)
+        {
+            yield return null;
             waiter.Callback(Resources.Load<Texture2D>(path));
         }
 

@@ -36,6 +36,7 @@ public class CoreBase : MonoBehaviour
     private void Start()
     {
         LanguageInitializer.Load(LanguageFile);
+        Game.IsStarted = true;
         Ngui.gui = new Ui();
         StartCoroutine(Ngui.gui.Init());
     }
@@ -71,6 +72,9 @@ public class CoreBase : MonoBehaviour
 /// </summary>
 public class GameModel
 {
+    /// <summary>
+    /// Set once the boot object has started the game.
+    /// </summary>
     public bool IsStarted;
     public Data.UserData User = new Data.UserData();
     public DictionaryInfo.GameDictionary Dictionary = new DictionaryInfo.GameDictionary();

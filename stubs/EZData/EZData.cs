@@ -31,10 +31,51 @@ namespace EZData
     }
 }
 
-/// <summary>The component that hands a view its data context.</summary>
+/// <summary>The component that hands a view its data context; setting it binds the text bindings under it.</summary>
 public class NguiDataContext : UnityEngine.MonoBehaviour
 {
-    public EZData.Context Context;
+    [System.NonSerialized] private EZData.Context _context;
+
+    public EZData.Context Context
+    {
+        get { return _context; }
+        set
+        {
+            _context = value;
+            foreach (var binding in GetComponentsInChildren<NguiTextBinding>(true)) binding.Bind(value);
+        }
+    }
+}
+
+/// <summary>
+/// Sets its UILabel's text to the context's Property&lt;string&gt; named by Path, when the context is
+/// set and at each change.
+/// </summary>
+public class NguiTextBinding : UnityEngine.MonoBehaviour
+{
+    public string Path;
+
+    [System.NonSerialized] private EZData.Property<string> _property;
+
+    internal void Bind(EZData.Context context)
+    {
+        OnDestroy();
+        var property = context == null ? null : context.GetType().GetProperty(Path + "Property");
+        _property = property == null ? null : property.GetValue(context) as EZData.Property<string>;
+        if (_property == null) return;
+        _property.OnChange += Apply;
+        Apply();
+    }
+
+    private void Apply()
+    {
+        GetComponent<UILabel>().text = _property.GetValue();
+    }
+
+    private void OnDestroy()
+    {
+        if (_property != null) _property.OnChange -= Apply;
+    }
 }
 
 /// <summary>

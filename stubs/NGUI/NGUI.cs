@@ -26,6 +26,12 @@ public class UIWidget : MonoBehaviour
     {
         get { return top - height; }
     }
+
+    /// <summary>A disabled widget leaves its draw call.</summary>
+    private void OnDisable()
+    {
+        drawCall = null;
+    }
 }
 
 /// <summary>

@@ -74,6 +74,7 @@ namespace UnityEngine
         private readonly Stack<IEnumerator> _stack = new Stack<IEnumerator>();
         private object _wait;
         private float _resumeTime;
+        private int _frame;
         internal bool Done;
 
         internal Coroutine(MonoBehaviour owner, IEnumerator routine)
@@ -93,11 +94,14 @@ namespace UnityEngine
             get
             {
                 var coroutine = _wait as Coroutine;
-                return coroutine != null ? coroutine.Done : Time.time >= _resumeTime;
+                return coroutine != null ? coroutine.Done : Time.frameCount > _frame && Time.time >= _resumeTime;
             }
         }
 
-        /// <summary>Runs the routine to its next yield; a nested IEnumerator runs at once.</summary>
+        /// <summary>
+        /// Runs the routine to its next yield; a nested IEnumerator runs at once. A routine that
+        /// yields goes on in a later frame, or at the end of this one for WaitForEndOfFrame.
+        /// </summary>
         internal void Step()
         {
             while (!Done)
@@ -122,6 +126,7 @@ namespace UnityEngine
                 _wait = top.Current;
                 var seconds = _wait as WaitForSeconds;
                 _resumeTime = seconds == null ? 0 : Time.time + seconds.Seconds;
+                _frame = Time.frameCount;
                 return;
             }
         }

@@ -10,7 +10,7 @@ namespace UnityEngine
     {
         internal bool _destroyed;
 
-        public virtual string name { get; set; }
+        public virtual string name { get; set; } = "";
 
         public static bool operator ==(Object a, Object b)
         {

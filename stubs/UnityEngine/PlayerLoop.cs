@@ -77,8 +77,12 @@ namespace UnityEngine
             }
             foreach (var b in Live()) Send(b, "LateUpdate");
             StepCoroutines(true);
-            foreach (var o in PendingDestroy.ToList()) DestroyNow(o);
-            PendingDestroy.Clear();
+            while (PendingDestroy.Count > 0)
+            {
+                var pending = PendingDestroy.ToList();
+                PendingDestroy.Clear();
+                pending.ForEach(DestroyNow);
+            }
             Input.EndFrame();
         }
 
@@ -113,7 +117,7 @@ namespace UnityEngine
 
         internal static void ActiveChanged(GameObject gameObject, bool active)
         {
-            foreach (var g in gameObject.Walk().Where(g => g.activeSelf).ToList())
+            foreach (var g in gameObject.Walk().Where(g => g == gameObject || g.activeSelf).ToList())
             {
                 foreach (var c in g.Components.ToList())
                 {

@@ -78,7 +78,7 @@ namespace Game.Tests
             Boot();
             Stone(3);
             var data = new JewelData { Type = 3 };
-            data.Classes[MaterialClassType.Simple] = 5;
+            data.Classes[MaterialClassType.Simple] = 12345;
             data.Classes[MaterialClassType.Magic] = 2;
             var element = new Veltelix.JewelStashElement(data);
             element.InitializeResource();
@@ -89,9 +89,11 @@ namespace Game.Tests
             var tile = (Veltelix.JewelStashElementTile)element.GetChild(0);
             Assert.Equal("t8266", tile.Name);
             var blocks = tile.GetChild(0).GetChilds<Veltelix.JewelElementClassBlock>();
-            Assert.Equal(new[] { "x5", "x0", "x0", "x2", "x0", "x0" }, blocks.Select(b => b.InStockCount));
+            Assert.Equal(new[] { "x12,345", "x0", "x0", "x2", "x0", "x0" }, blocks.Select(b => b.InStockCount));
+            Assert.Equal(new[] { 56, 43 }, blocks.Take(2).Select(b => b.Instance.transform.Find("CountBlock/Background").GetComponent<UIWidget>().width));
             Assert.Equal(new[] { 1f, 0.5f, 0.5f, 1f, 0.5f, 0.5f }, blocks.Select(b => b.AlphaValue));
             Assert.Equal("#2059CD", blocks[3].FrameColor);
+            PlayerLoop.RunFrame();
             Assert.Equal("Jewels/ruby0", blocks[0].Icon.name);
             blocks[1].Click();
             blocks[3].Click();
@@ -113,11 +115,14 @@ namespace Game.Tests
             city.Armors.Add(new ArmorData { ProtectionType = ProtectionType.SmallShield, ArmorCategory = ArmorCategory.PlayerItem });
             city.Armors.Add(new ArmorData { ProtectionType = ProtectionType.SmallShield, ArmorCategory = ArmorCategory.MonsterItem });
             city.Armors.Add(new ArmorData { ProtectionType = ProtectionType.SmallShield, ArmorCategory = ArmorCategory.MonsterItem });
+            for (var i = 0; i < 1234; i++) city.Armors.Add(new ArmorData { ProtectionType = ProtectionType.Helmet });
             var content = IoCSetup.Resolve<JewelryInlayContent>(true, "BuildingsPanel/Jewelry/Inlay/JewelryInlayContent");
             content.InitializeResource();
             var shield = (Veltelix.JewelryInlayCategory)content.GetChilds<Scroll>().Single().GetChilds<JewelryInlayCategory>().Single(c => c.CategoryType == ProtectionType.SmallShield);
             Assert.Equal(new Vector3(-232, -11), shield.Position);
             Assert.Equal("x3", shield.InStockCount);
+            var helmet = content.GetChilds<Scroll>().Single().GetChilds<JewelryInlayCategory>().Single(c => c.CategoryType == ProtectionType.Helmet);
+            Assert.Equal(new[] { 40, 64 }, new[] { shield, helmet }.Select(c => c.Instance.transform.Find("Content/Panel/IconBlock/CountBlock/Background").GetComponent<UIWidget>().width));
             Assert.Equal(194, shield.UIWidget.height);
 
             shield.OpenSubCategories();

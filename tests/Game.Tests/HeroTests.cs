@@ -56,6 +56,7 @@ namespace Game.Tests
             Assert.Equal(0.25f, content.SpellPowerSliderValue);
             Assert.Equal("120", content.PowerMaxText);
             Assert.True(content.FreePointsEnable);
+            PlayerLoop.RunFrame();
             Assert.Equal("heroes/hero_1/big_preview.unity3d", content.HeroTexture2D.name);
             var slots = content.Instance.GetComponentsInChildren<NguiDataContext>().Select(c => c.Context).OfType<Veltelix.HeroView2DEquipmentSlot>().OrderBy(s => s.SlotId).ToList();
             Assert.Equal(6, slots.Count);
@@ -123,7 +124,7 @@ namespace Game.Tests
             var energyList = PanelManager.Instance.ActivePanel.GetChilds<Scroll>().Single();
             Assert.Equal(new[] { 50, 25, 10 }, energyList.GetChilds<ResourceItem>().Select(i => i.Item.Value));
             Assert.Null(energyList.GetChilds<ResourceItem>()[0].ImageProperty.GetValue());
-            PlayerLoop.RunFrames(5);
+            PlayerLoop.RunFrames(6);
             Assert.Equal("items/item_5.unity3d", energyList.GetChilds<ResourceItem>()[0].ImageProperty.GetValue().name);
 
             var bar = IoCSetup.Resolve<HeroSpellPowerBarControl>();
@@ -166,6 +167,7 @@ namespace Game.Tests
             var state = container.ResearchAnimatorBehaviour;
             Assert.Equal(Veltelix.ResearchAnimatorBehaviour.StateType.Blocked, state.State);
             Assert.Equal("Off", arrow.sharedMaterial.shader.name);
+            PlayerLoop.RunFrame();
             Assert.Equal("skills/s7.unity3d", container.IconRenderer.material.GetTexture("_ItemIcon").name);
             hero.Level = 5;
             PlayerLoop.RunFrame();
@@ -191,6 +193,7 @@ namespace Game.Tests
             page.InitializeResource();
             Assert.Equal("A jarl", page.InfoText);
             page.LoadHeroModel();
+            PlayerLoop.RunFrame();
             Assert.Equal("heroes/hero_1/model.unity3d", page.HeroModel.name);
             page.CleanHeroModel();
             Assert.Null(page.HeroModel);

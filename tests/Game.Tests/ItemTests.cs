@@ -150,9 +150,8 @@ namespace Game.Tests
             Assert.False(caption.CloseButtonVisible);
             Assert.Equal(Language.RewardForDailyEntranceToGame_Dialog.Win_Name, caption.Caption);
             var block = panel.GetChilds<Veltelix.DailyLoginBonusBlock>().Single();
-            Assert.Equal("resources/illustration/calendar/reward.unity3d", block.Image.name);
-
             PlayerLoop.RunFrame();
+            Assert.Equal("resources/illustration/calendar/reward.unity3d", block.Image.name);
             PlayerLoop.Click(block.SecondItemGameObject);
             var hint = panel.Instance.GetComponentsInChildren<NguiDataContext>().Select(c => c.Context).OfType<HintControl>().Single();
             Assert.Equal("[15dbcb]t35[-]", hint.Text);

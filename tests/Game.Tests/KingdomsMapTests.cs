@@ -96,7 +96,7 @@ namespace Game.Tests
             Boot();
             var view = BuildMap();
             CoreBase.Instance.StartCoroutine(ViewSwitcher.Instance.SwitchView(view));
-            PlayerLoop.RunFrames(3);
+            PlayerLoop.RunFrames(6);
 
             Assert.Same(view, KingdomsView.Instance);
             Assert.False(ViewSwitcher.Instance.ChangeScreenVisible);

@@ -111,6 +111,11 @@ namespace Game.Tests
             PlayerLoop.RunFrames(2);
             Assert.True(renderer.enabled);
             Assert.Equal(3003, renderer.sharedMaterial.renderQueue);
+
+            var copy = renderer.sharedMaterial;
+            Object.Destroy(switcher);
+            PlayerLoop.RunFrame();
+            Assert.False(copy);
         }
 
         [Fact]
@@ -145,7 +150,7 @@ namespace Game.Tests
             Assert.Equal(3013, renderer.sharedMaterial.renderQueue);
             Assert.Equal(0, shared.renderQueue);
 
-            target.drawCall.gameObject.SetActive(false);
+            target.gameObject.SetActive(false);
             PlayerLoop.RunFrame();
             Assert.False(renderer.enabled);
         }

@@ -42,10 +42,8 @@ namespace Game.Tests
             Assert.Equal(Language.Common.ToCity, upPanel.DistanceLabel);
 
             CoreBase.Instance.StartCoroutine(ViewSwitcher.Instance.SwitchView(view));
-            PlayerLoop.RunFrames(2);
+            PlayerLoop.RunFrames(15);
             var widget = upPanel.KingdomDistanceGameObject.GetComponent<UIWidget>();
-            view.LookAtKingdom(1);
-            PlayerLoop.RunFrames(10);
             Assert.Equal(0f, widget.alpha);
 
             view.LookAtKingdom(3);

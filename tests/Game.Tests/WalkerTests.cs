@@ -50,7 +50,7 @@ namespace Game.Tests
             shadow.sharedMaterial.SetVector("_DiffuseTint", new Vector4(0.1f, 0.2f, 0.3f, 1));
 
             var prefab = MakeWalker("man", 10, "man__walk__01");
-            Add<SkinnedMeshRenderer>("body", prefab.transform).sharedMaterial = Skin("man");
+            Add<SkinnedMeshRenderer>("body", prefab.transform).sharedMaterials = new[] { Skin("man"), new Material(Shader.Find("Legacy/Diffuse")) { name = "man_Shadow" } };
             var walkers = system.AddComponent<WalkersSystem>();
             walkers.WalkerPrefabs.Add(prefab.gameObject);
             walkers.MaxWalkers = 2;
@@ -64,6 +64,7 @@ namespace Game.Tests
 
             PlayerLoop.RunFrame();
             Assert.Single(walkers.ActiveWalkers);
+            Assert.Equal(10f / 30, walkers.ActiveWalkers[0].transform.position.x, 4);
             PlayerLoop.RunFrames(10);
             Assert.Equal(2, walkers.ActiveWalkers.Count);
             PlayerLoop.RunFrames(10);
@@ -71,6 +72,7 @@ namespace Game.Tests
             Assert.False(shadow.enabled);
             var body = walkers.ActiveWalkers[0].GetComponentInChildren<SkinnedMeshRenderer>();
             Assert.Equal("man", body.sharedMaterial.mainTexture.name);
+            Assert.Single(body.sharedMaterials);
             Assert.Same(body.sharedMaterial, walkers.ActiveWalkers[1].GetComponentInChildren<SkinnedMeshRenderer>().sharedMaterial);
             Assert.True(walkers.ActiveWalkers[0].Animation.IsPlaying("man__walk__01"));
 
@@ -84,6 +86,7 @@ namespace Game.Tests
             Assert.Equal("Diffuse Shadowed", shadowed.name);
             Assert.Equal(0.8f, shadowed.GetVector("_ShadowColor").w);
             Assert.Equal(0.2f, shadowed.GetVector("_ShadowColor").y);
+            Assert.Equal("man_Shadow", walkers.ActiveWalkers[0].GetComponentInChildren<SkinnedMeshRenderer>().sharedMaterials.Last().name);
         }
 
         [Fact]

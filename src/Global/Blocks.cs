@@ -126,6 +126,7 @@ public class AboutGamePanel : CaptionPanel
     protected override void CreateControls()
     {
         base.CreateControls();
+        Caption = Language.Menu_Dialog.AboutGame;
         AddInfoBlock(CreateBackground());
     }
 

@@ -163,9 +163,12 @@ public class BaseItem : DynamicControl
         CoreBase.Game.ItemsManager.Changed += ItemsChangedHandler;
     }
 
+    /// <summary>
+    /// Sizes the top spacing, made once; run again when the data changes.
+    /// </summary>
     protected virtual void SetTopSize()
     {
-        _spacing = AddChild(new SpacingControl(768, 256));
+        if (_spacing == null) _spacing = AddChild(new SpacingControl(768, 256));
     }
 
     protected override void UpdateData()
@@ -178,6 +181,7 @@ public class BaseItem : DynamicControl
         BuyButtonVisible = sold;
         BuyAndUseButtonVisible = sold && Count == 0;
         UpdateButtonsPosition();
+        if (_spacing != null) SetTopSize();
     }
 
     protected virtual void UpdateButtonsPosition()
@@ -233,6 +237,7 @@ public class BaseItem : DynamicControl
     public override void Clean()
     {
         CoreBase.Game.ItemsManager.Changed -= ItemsChangedHandler;
+        _spacing = null;
         base.Clean();
     }
 }

@@ -57,7 +57,8 @@ public class DynamicDialog : DynamicPanel
 }
 
 /// <summary>
-/// A panel with a caption control at its top.
+/// A panel with a caption control at its top, taken from the control pool where it holds one and
+/// handed back to it when the panel is cleaned.
 /// </summary>
 public class CaptionPanel : DynamicPanel
 {
@@ -72,7 +73,14 @@ public class CaptionPanel : DynamicPanel
     protected override void CreateControls()
     {
         base.CreateControls();
-        CaptionControl = AddChild(IoCSetup.Resolve<PanelCaptionControl>());
+        CaptionControl = AddChild(PoolManager.Instance.GetControl<PanelCaptionControl>() ?? IoCSetup.Resolve<PanelCaptionControl>());
+    }
+
+    public override void Clean()
+    {
+        PoolManager.Instance.AddControl(CaptionControl);
+        CaptionControl = null;
+        base.Clean();
     }
 }
 
@@ -114,7 +122,7 @@ public class PanelCaptionControl : DynamicControl
 /// <summary>
 /// Shows the panels: the one opened last is the active one; Back closes it and shows the one
 /// under it again. PanelWillChange tells beforehand whether the scene will be visible, with no
-/// panel open; PanelOpened and PanelClosed follow. With show tweens on, the skin's tweener slides
+/// panel open or under a dialog; PanelOpened and PanelClosed follow. With show tweens on, the skin's tweener slides
 /// a panel or dialog in, and out before it is hidden and cleaned.
 /// </summary>
 public class PanelManager : MonoBehaviour
@@ -221,7 +229,7 @@ public class PanelManager : MonoBehaviour
         type = IoCSetup.ResolveType(type);
         if (!_panels.TryGetValue(type, out panel)) _panels[type] = panel = (DynamicPanel)IoCSetup.Resolve(type);
         panel.Data = data ?? new PanelData();
-        if (PanelWillChange != null) PanelWillChange(false);
+        if (PanelWillChange != null) PanelWillChange(panel is DynamicDialog);
         if (ActivePanel != null) ActivePanel.Visible = false;
         panel.IsCleaning = false;
         panel.InitializeResource();
@@ -229,6 +237,7 @@ public class PanelManager : MonoBehaviour
         panel.Visible = true;
         _opened.Remove(panel);
         _opened.Add(panel);
+        Ngui.gui.OpenPanelsList.Remove(panel);
         Ngui.gui.OpenPanelsList.Add(panel);
         IsPanelOpening = true;
         Tweener(panel, control =>
@@ -268,7 +277,8 @@ public class PanelManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Closes the active panel and shows the one under it.
+    /// Closes the active panel, which ends its opening, and shows the one under it. A kept panel
+    /// goes back to its resting offset once hidden.
     /// </summary>
     public static void Back()
     {
@@ -278,6 +288,7 @@ public class PanelManager : MonoBehaviour
         Instance._opened.Remove(panel);
         Ngui.gui.OpenPanelsList.Remove(panel);
         panel.IsCleaning = true;
+        Instance.IsPanelOpening = false;
         if (!panel.DontCleanPanel) Instance._panels.Remove(panel.GetType());
         if (Instance.ActivePanel != null) Instance.ActivePanel.Visible = true;
         Instance.Tweener(panel, control =>
@@ -285,6 +296,7 @@ public class PanelManager : MonoBehaviour
             if (Instance._opened.Contains(panel)) return;
             panel.Visible = false;
             if (!panel.DontCleanPanel) panel.Clean();
+            else panel.UIPanel.scrollPosition = Vector2.zero;
         }).Hide();
         if (Instance.PanelClosed != null) Instance.PanelClosed(panel);
     }

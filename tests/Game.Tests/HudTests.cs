@@ -62,6 +62,9 @@ namespace Game.Tests
             Assert.Same(panel, PanelManager.Instance.OpenPanel(typeof(BookmarksPanel)));
             Assert.Same(content, panel.GetChild(1));
             Assert.True(panel.Instance.activeSelf);
+            PanelManager.Instance.OpenPanel(typeof(BookmarksPanel));
+            PanelManager.Back();
+            Assert.Empty(Ngui.gui.OpenPanelsList);
         }
     }
 }

@@ -30,11 +30,11 @@ namespace Game.Tests
             Boot(frames: 2);
             var boost = AddItem(1, ItemType.Boost, ItemGroup.Boost);
             var shop = Card<ShopItem>(boost);
-            shop.GetChild(1).UIWidget.height = 80;
             Assert.Equal(336, shop.PreferableSize.Y);
             Assert.True(((Veltelix.ShopItem)shop).SmallBackgroundEnabled);
             CoreBase.Game.ItemsManager.SetCount(1, 3);
             Assert.Equal(404, shop.PreferableSize.Y);
+            Assert.Equal(-324f, shop.GetChild(1).Instance.transform.localPosition.y);
             Assert.True(((Veltelix.ShopItem)shop).LargeBackgroundEnabled);
             Assert.Equal(301, ((Veltelix.ShopItem)shop).BackgroundHeight);
 
@@ -51,7 +51,6 @@ namespace Game.Tests
             Assert.Equal(48, ((Veltelix.InventoryItem)locked).ImageBackgroundHeight);
             Assert.Equal(256, Card<InventoryItem>(AddItem(3, ItemType.Resource, ItemGroup.Resource)).PreferableSize.Y);
             var market = Card<AllianceMarketItem>(boost, 1);
-            market.GetChild(1).UIWidget.height = 80;
             Assert.Equal(330, market.PreferableSize.Y);
             Assert.Equal(118, IoCSetup.Resolve<ItemTabsContainer>().PreferableSize.Y);
             var boostCard = (BuyableBoostItem)IoCSetup.Resolve(IoCSetup.ResolveType<BuyableBoostItem>());
@@ -158,6 +157,11 @@ namespace Game.Tests
             Assert.True(hint.Visible);
             PlayerLoop.RunFrames(160);
             Assert.False(hint.Visible);
+            var delays = block.Instance.GetComponentsInChildren<TweenAnimationDelay>();
+            Assert.Equal(new[] { 1f, 1f }, delays.Select(d => d.tweenFactor));
+            PanelManager.Back();
+            PlayerLoop.RunFrame();
+            Assert.Equal(new[] { 0f, 0f }, delays.Select(d => d.tweenFactor));
         }
 
         [Fact]
@@ -166,6 +170,7 @@ namespace Game.Tests
             Boot(frames: 2);
             CoreBase.Game.User.Id = 4242;
             var panel = PanelManager.Instance.OpenPanel(typeof(AboutGamePanel));
+            Assert.Equal(Language.Menu_Dialog.AboutGame, ((CaptionPanel)panel).Caption);
             var block = panel.GetChilds<AboutGamePanelContent>().Single().GetChilds<AboutGameBlock>().Single();
             Assert.Equal(CoreBase.Params.VersionValue, block.VersionValue);
             Assert.Equal("4242", block.UserIdValue);

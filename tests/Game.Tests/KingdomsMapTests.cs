@@ -175,6 +175,9 @@ namespace Game.Tests
             Assert.False(label.gameObject.activeSelf);
             PanelManager.Back();
             Assert.True(label.gameObject.activeSelf);
+            PanelManager.Instance.OpenPanel(typeof(AlertDialog));
+            PlayerLoop.RunFrames(13);
+            Assert.True(label.gameObject.activeSelf);
 
             label.Deinit();
             Assert.False(label.gameObject.activeSelf);

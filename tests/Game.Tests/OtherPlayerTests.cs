@@ -156,6 +156,12 @@ namespace Game.Tests
             Assert.InRange(panel.UIPanel.scrollPosition.x, 1f, 76f);
             PlayerLoop.RunFrames(6);
             Assert.False(panel.Instance.activeSelf);
+
+            PanelManager.Instance.OpenPanel(typeof(BookmarksPanel));
+            PlayerLoop.RunFrames(2);
+            Assert.InRange(panel.UIPanel.scrollPosition.x, 1f, 76f);
+            PanelManager.Back();
+            Assert.False(PanelManager.Instance.IsPanelOpening);
         }
 
         [Fact]

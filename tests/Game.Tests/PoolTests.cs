@@ -15,7 +15,12 @@ namespace Game.Tests
             Assert.NotNull(pool.GetResource<GameObject>("GUI/Dynamics/Controls/GameItemInventory"));
             Assert.Null(pool.GetResource<GameObject>("GUI/Dynamics/Controls/Missing"));
 
+            var about = (CaptionPanel)PanelManager.Instance.OpenPanel(typeof(AboutGamePanel));
+            var pooled = about.CaptionControl;
+            PanelManager.Back();
+            PlayerLoop.RunFrames(10);
             var caption = pool.GetControl<PanelCaptionControl>();
+            Assert.Same(pooled, caption);
             Assert.True(caption.Instance.activeSelf);
             Assert.Null(pool.GetControl<PanelCaptionControl>());
             Assert.Equal(4, Enumerable.Range(0, 5).Select(i => pool.GetControl<BuildingsStoreItem>()).Count(c => c != null));

@@ -73,10 +73,19 @@ namespace Data
         public int FreePointsMonster;
         public int FantomId;
         public HeroStateType FantomState;
-        public double FantomTime;
+        private double _fantomEnd;
         public readonly Dictionary<int, int> Skills = new Dictionary<int, int>();
         public readonly HashSet<int> SkillSets = new HashSet<int>();
         public readonly List<ArmorData> Armors = new List<ArmorData>();
+
+        /// <summary>
+        /// The phantom's time left in seconds: it falls as time passes and stops at 0.
+        /// </summary>
+        public double FantomTime
+        {
+            get { return System.Math.Max(0, _fantomEnd - UnityEngine.Time.time); }
+            set { _fantomEnd = UnityEngine.Time.time + value; }
+        }
     }
 
     /// <summary>

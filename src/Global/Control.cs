@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using EZData;
@@ -275,11 +276,20 @@ public class DynamicControl : Control
     }
 
     /// <summary>
-    /// Loads the texture at the path from Resources into the property; no path clears it.
+    /// Loads the texture at the path from Resources into the property, at once or, async, on a
+    /// later frame; no path clears it.
     /// </summary>
     protected void SetImageFromResource(Property<Texture2D> property, string path, bool cache = false, bool async = false)
     {
-        property.SetValue(path == null ? null : Resources.Load<Texture2D>(path));
+        if (async) CoreBase.Instance.StartCoroutine(LoadFromResource(property, path));
+        else property.SetValue(path == null ? null : Resources.Load<Texture2D>(path));
+    }
+
+    private static IEnumerator LoadFromResource(Property<Texture2D> property, string path)
+    {
+        var request = Resources.LoadAsync<Texture2D>(path);
+        yield return request;
+        property.SetValue((Texture2D)request.asset);
     }
 
     /// <summary>

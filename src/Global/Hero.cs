@@ -138,8 +138,8 @@ public class HeroEquipmentBlock : GearControl
     protected override void CreateControls()
     {
         base.CreateControls();
-        SetImageFromResource(_changeNameIconProperty, "Hero/ChangeNameIcon");
-        SetImageFromResource(_changeSkinIconProperty, "Hero/ChangeSkinIcon");
+        SetImageFromResource(_changeNameIconProperty, "Hero/ChangeNameIcon", false, true);
+        SetImageFromResource(_changeSkinIconProperty, "Hero/ChangeSkinIcon", false, true);
         CoreBase.Game.HeroManager.HeroArmorChanged += ArmorChanged;
     }
 
@@ -204,24 +204,57 @@ public class HeroContent : DynamicControl
     }
 }
 
+/// <summary>
+/// Renaming the hero.
+/// </summary>
 public class HeroHistoryPanel : CaptionPanel
 {
+    protected override void CreateControls()
+    {
+        base.CreateControls();
+        AddChild(IoCSetup.Resolve<RenameHeroContent>());
+    }
 }
 
 public class FantomDescriptionPanel : CaptionPanel
 {
 }
 
+/// <summary>
+/// A page for each hero skin of the player's fraction.
+/// </summary>
 public class HeroChangeViewPanel : CaptionPanel
 {
+    protected override void CreateControls()
+    {
+        base.CreateControls();
+        foreach (var skinId in CoreBase.Game.Dictionary.HeroSkins[CoreBase.Game.User.Fraction].Keys)
+        {
+            AddChild(IoCSetup.Resolve<Veltelix.SkinContentBlockSwipeItem>(skinId));
+        }
+    }
 }
 
 public class HeroCharacteristicsPanel : CaptionPanel
 {
 }
 
+/// <summary>
+/// The hero's and the monster's skill trees, which count their free points on one tab button.
+/// </summary>
 public class HeroSkillsCategoryPanel : CaptionPanel
 {
+    protected override void CreateControls()
+    {
+        base.CreateControls();
+        var tab = AddChild(IoCSetup.Resolve<SkillTreeTabButton>());
+        foreach (var isMonster in new[] { false, true })
+        {
+            var tree = IoCSetup.Resolve<SkillTreeItem>("Hero/Skills/SkillTree", isMonster);
+            tree.TreeTabButton = tab;
+            AddChild(tree);
+        }
+    }
 }
 
 /// <summary>
@@ -287,6 +320,7 @@ public abstract class HeroItemsPanel : CaptionPanel
     {
         base.CreateControls();
         AddTopSpacing();
+        AddHeader();
         _scroll = AddChild(new Scroll());
         AddSpacing();
         FillList();
@@ -319,6 +353,13 @@ public abstract class HeroItemsPanel : CaptionPanel
     protected virtual void AddTopSpacing()
     {
         AddChild(new VBorderSpacingControl(10));
+    }
+
+    /// <summary>
+    /// What shows above the items; nothing by default.
+    /// </summary>
+    protected virtual void AddHeader()
+    {
     }
 
     protected virtual void AddBottomSpacing()
@@ -365,7 +406,7 @@ public class HeroXpItemsPanel : HeroItemsPanel
 }
 
 /// <summary>
-/// The items that give the hero energy.
+/// The items that give the hero energy, under the energy bar.
 /// </summary>
 public class HeroSpellPowerItemsPanel : HeroItemsPanel
 {
@@ -374,6 +415,11 @@ public class HeroSpellPowerItemsPanel : HeroItemsPanel
         _itemList = GetSpellPowerItems();
         base.CreateControls();
         CoreBase.Game.HeroManager.HeroSpellPowerChanged += FillList;
+    }
+
+    protected override void AddHeader()
+    {
+        AddChild(IoCSetup.Resolve<HeroSpellPowerBarControl>());
     }
 
     protected List<Item> GetSpellPowerItems()
@@ -419,6 +465,18 @@ public class HeroSpellPowerBarControl : DynamicControl
     protected override void CreateControls()
     {
         base.CreateControls();
+        UpdateValue();
+        CoreBase.Game.HeroManager.HeroSpellPowerChanged += UpdateValue;
+    }
+
+    public override void Clean()
+    {
+        CoreBase.Game.HeroManager.HeroSpellPowerChanged -= UpdateValue;
+        base.Clean();
+    }
+
+    private void UpdateValue()
+    {
         var hero = CoreBase.Game.User.CurrentCity.Hero;
         Value = (float)hero.SpellPower / hero.SpellPowerMax;
     }

@@ -14,10 +14,10 @@ public static class UnitSceneHelper
 }
 
 /// <summary>
-/// The hero's model scene for a skin: one scene per skin and fraction, shared by all who ask and
-/// counted. It renders into the texture it is given; the gear shows on the scene's slots
-/// ("Slot_1" to "Slot_6"), a slot under the pointer is the one clicked, and the scene turns with
-/// the player's drag over the given widget.
+/// The hero's model scene for a skin: one scene per skin and fraction (the player's unless told),
+/// shared by all who ask and counted. It renders into the texture it is given; the gear shows on
+/// the scene's slots ("Slot_1" to "Slot_6"), a slot under the pointer is the one clicked, and the
+/// given widget goes to the scene's UIInputSetter, which tells whether the pointer is over it.
 /// </summary>
 public class HeroSceneHelper : Veltelix.ModelSceneHelper
 {
@@ -42,9 +42,10 @@ public class HeroSceneHelper : Veltelix.ModelSceneHelper
         get { return "Hero"; }
     }
 
-    public static HeroSceneHelper Create(int skinId, Action<HeroSceneHelper> callback, int fraction = 0)
+    public static HeroSceneHelper Create(int skinId, Action<HeroSceneHelper> callback, int? fraction = null)
     {
-        var key = skinId * 100 + fraction;
+        var sceneFraction = fraction ?? CoreBase.Game.User.Fraction;
+        var key = skinId * 100 + sceneFraction;
         HeroSceneHelper helper;
         if (Helpers.TryGetValue(key, out helper) && helper)
         {
@@ -55,7 +56,7 @@ public class HeroSceneHelper : Veltelix.ModelSceneHelper
         helper = CreateNew<HeroSceneHelper>(key);
         Helpers[key] = helper;
         helper.Hero = skinId;
-        helper._fraction = fraction;
+        helper._fraction = sceneFraction;
         helper._callbacks.Add(callback);
         helper.LoadScene();
         return helper;

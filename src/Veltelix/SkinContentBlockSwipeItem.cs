@@ -130,7 +130,7 @@ namespace Veltelix
         {
             base.CreateControls();
 
-            InfoText = DataHelper.GetHeroShortDescription(_hero, 0);
+            InfoText = DataHelper.GetHeroShortDescription(_hero, CoreBase.Game.User.Fraction);
         }
     }
 }

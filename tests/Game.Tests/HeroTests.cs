@@ -31,7 +31,8 @@ namespace Game.Tests
             var dictionary = CoreBase.Game.Dictionary;
             for (var level = 1; level <= 4; level++) dictionary.HeroLevels[level] = new HeroLevel { Xp = 1000 * level };
             dictionary.HeroSkinBonuses[1] = new HeroSkinBonus { Type = HeroSkinBonusType.AllUnitsOffenseAll, Value = 12.5f };
-            dictionary.HeroSkins[0] = new Dictionary<int, HeroSkin> { { 1, new HeroSkin { Name = "Ragnar", Description = "A jarl", Model = "heroes/hero_1/model.unity3d" } } };
+            CoreBase.Game.User.Fraction = 1;
+            dictionary.HeroSkins[1] = new Dictionary<int, HeroSkin> { { 1, new HeroSkin { Name = "Ragnar", Description = "A jarl", Model = "heroes/hero_1/model.unity3d" } }, { 2, new HeroSkin { Model = "heroes/hero_2/model.unity3d" } } };
             dictionary.Commons[CommonConstants.MaxSpellPowerUpgrade] = new Common { Value = 200 };
             dictionary.Commons[CommonConstants.MetalPerSpellpower] = new Common { Value = 1500 };
             Bundles.Files["heroes/hero_1/model.unity3d"] = new Bundles.BundleFile { Url = "cdn/HeroScene.unity3d" };
@@ -58,6 +59,8 @@ namespace Game.Tests
             Assert.True(content.FreePointsEnable);
             PlayerLoop.RunFrame();
             Assert.Equal("heroes/hero_1/big_preview.unity3d", content.HeroTexture2D.name);
+            Assert.Equal("Hero/ChangeNameIcon", content.HistoryButtonIcon.name);
+            Assert.Equal("Hero/ChangeSkinIcon", content.ChangeSkinIcon.name);
             var slots = content.Instance.GetComponentsInChildren<NguiDataContext>().Select(c => c.Context).OfType<Veltelix.HeroView2DEquipmentSlot>().OrderBy(s => s.SlotId).ToList();
             Assert.Equal(6, slots.Count);
             Assert.Equal("armors/chest", slots[1].ItemIcon.name);
@@ -88,6 +91,36 @@ namespace Game.Tests
             Assert.True(content.HeroFantomVisible);
             PlayerLoop.RunFrame();
             Assert.Equal("1 02 05", content.FantomTimeLabel);
+            PlayerLoop.RunFrames(60);
+            Assert.Equal("1 02 03", content.FantomTimeLabel);
+            hero.FantomTime = 1;
+            PlayerLoop.RunFrames(60);
+            Assert.Equal("00 00", content.FantomTimeLabel);
+        }
+
+        [Fact]
+        public void HeroScreenButtonsOpenTheirPanels()
+        {
+            var hero = Hero();
+            AddItem(9, ItemType.HeroRename, 1);
+            var content = (Veltelix.HeroContent)IoCSetup.Resolve<HeroContent>();
+            content.InitializeResource();
+
+            content.ChangeViewClick();
+            Assert.Equal(new[] { "A jarl", null }, PanelManager.Instance.ActivePanel.GetChilds<Veltelix.SkinContentBlockSwipeItem>().Select(p => p.InfoText));
+            PanelManager.Back();
+            content.SkillsClick();
+            var trees = PanelManager.Instance.ActivePanel.GetChilds<Veltelix.SkillTreeItem>();
+            Assert.Equal(new[] { false, true }, trees.Select(t => t.IsMonster));
+            Assert.Equal("7", trees[1].TreeTabButton.CounterText);
+            PanelManager.Back();
+            content.HistoryButtonClick();
+            Assert.IsType<Veltelix.RenameHeroContent>(PanelManager.Instance.ActivePanel.GetChilds<RenameHeroContent>().Single());
+            PanelManager.Back();
+            content.PlusSpellPowerClick();
+            var bar = PanelManager.Instance.ActivePanel.GetChild(1);
+            Assert.IsType<Veltelix.HeroSpellPowerBarControl>(bar);
+            Assert.Same(bar, PanelManager.Instance.ActivePanel.GetChilds<HeroSpellPowerBarControl>().Single());
         }
 
         private static Item AddItem(int id, ItemType type, int value)
@@ -131,6 +164,9 @@ namespace Game.Tests
             bar.InitializeResource();
             Assert.Equal("Energy for [de920f]1,500[-]", bar.InfoText);
             Assert.Equal(0.25f, bar.Value);
+            hero.SpellPower = 60;
+            CoreBase.Game.HeroManager.RaiseHeroSpellPowerChanged();
+            Assert.Equal(0.5f, bar.Value);
         }
 
         [Fact]

@@ -485,7 +485,7 @@ public class JewelryCombintionContent : DynamicControl
         }
         foreach (var jewel in jewels)
         {
-            var element = new Veltelix.JewelStashElement(jewel);
+            var element = IoCSetup.Resolve<Veltelix.JewelStashElement>(jewel);
             element.Clicked += JewelClicked;
             AddChild(element);
             element.Create();

@@ -105,8 +105,8 @@ public class InteractiveMapObject : MonoBehaviour
 }
 
 /// <summary>
-/// A kingdom on the map: the icon of its wonder and its label. Clear takes down every view's
-/// label.
+/// A kingdom on the map: the icon of its wonder and its label, whose additional info follows the
+/// map's AdditionalInfovisible. Clear takes down every view's label.
 /// </summary>
 public class KingdomsInfoView : MonoBehaviour
 {
@@ -114,6 +114,7 @@ public class KingdomsInfoView : MonoBehaviour
 
     public SpriteRenderer Texture;
     public KingdomUILabel Label;
+    private bool _additionalInfoVisible;
 
     public void Init(KingdomData data)
     {
@@ -121,6 +122,13 @@ public class KingdomsInfoView : MonoBehaviour
         var icon = KingdomsView.Instance.preloadedTextures[DataHelper.GetWonderById(data.WonderType).WonderMapIcon];
         Texture.sprite = Sprite.Create(icon, new Rect(0, 0, icon.width, icon.height), new Vector2(0.5f, 0.5f), 2048);
         Label.Init(data);
+    }
+
+    private void Update()
+    {
+        if (KingdomsView.Instance.AdditionalInfovisible == _additionalInfoVisible) return;
+        _additionalInfoVisible = KingdomsView.Instance.AdditionalInfovisible;
+        Label.SetAdditionalInfoVisible(_additionalInfoVisible);
     }
 
     public static void Clear()
@@ -255,6 +263,15 @@ public class KingdomUILabel : MonoBehaviour
     public virtual void Deinit()
     {
         gameObject.SetActive(false);
+    }
+
+    /// <summary>
+    /// Plays the tween towards showing or hiding the additional info, and ends in that state.
+    /// </summary>
+    public void SetAdditionalInfoVisible(bool visible)
+    {
+        Tween.onFinished = new List<EventDelegate> { new EventDelegate(() => SetAdditionalInfoVisibleForce(visible)) };
+        Tween.Play(visible);
     }
 
     /// <summary>

@@ -115,8 +115,8 @@ public class UpPanel : DynamicControl
     {
         base.Init();
         FullStateVisibleProperty.OnChange += () => Instance.transform.localPosition = FullStateVisible ? Vector3.zero : GetHidePosition();
-        PanelManager.Instance.PanelOpened += control => UpdateState();
-        PanelManager.Instance.PanelClosed += control => UpdateState();
+        PanelManager.Instance.PanelOpened += control => PanelsChanged();
+        PanelManager.Instance.PanelClosed += control => PanelsChanged();
         ViewSwitcher.ViewChanged += UpdateOutdoorPosition;
     }
 
@@ -175,6 +175,16 @@ public class UpPanel : DynamicControl
         if (KingdomView_v2.Instance == null) return;
         KingdomView_v2.Instance.PositionChanged -= Instance_PositionChanged;
         if (ViewSwitcher.Instance.CurrentViewType == GUILocationType.Kingdom) KingdomView_v2.Instance.PositionChanged += Instance_PositionChanged;
+    }
+
+    /// <summary>
+    /// A panel over the whole scene puts the top panel in its full-screen state, then UpdateState
+    /// shows it for that.
+    /// </summary>
+    private void PanelsChanged()
+    {
+        IsFullscreen = PanelManager.Instance.IsAnyPanelVisible && !PanelManager.Instance.IsSceneVisible;
+        UpdateState();
     }
 
     /// <summary>

@@ -266,6 +266,12 @@ public class WorldSendUnitsPanel : CaptionPanel
         foreach (var item in _items) item.Refresh();
     }
 
+    public override void Clean()
+    {
+        CoreBase.Game.UnitsManager.Changed -= UnitsChangedHandler;
+        base.Clean();
+    }
+
     private void UpdateUnitsNumber()
     {
         UnitsNumber = _helper.FormatUnitsNumber(_items.Sum(item => item.Count).ToString());

@@ -120,6 +120,11 @@ namespace Game.Tests
                 new Touch { fingerId = 1, position = new Vector2(700, 300), deltaPosition = new Vector2(50, 0), phase = TouchPhase.Moved });
             Assert.Equal(0.2f, CameraHelper.Instance.OrthographicSize, 4);
             Assert.True(view.AdditionalInfovisible);
+            var labels = view.GetComponentsInChildren<KingdomUILabelWithBorder>();
+            PlayerLoop.RunFrames(7);
+            Assert.InRange(labels[0].FullBorder.alpha, 0.1f, 0.9f);
+            PlayerLoop.RunFrames(9);
+            Assert.All(labels, l => Assert.Equal(new[] { 1f, 0f }, new[] { l.FullBorder.alpha, l.ShortBorder.alpha }));
 
             var target = Make("Village");
             target.transform.position = UnityEngine.Camera.main.ScreenToWorldPoint(new Vector3(640, 360));
@@ -134,6 +139,7 @@ namespace Game.Tests
             Tap(new Vector2(640, 360));
             PlayerLoop.RunFrames(120);
             Assert.Equal(0.6f, CameraHelper.Instance.OrthographicSize, 4);
+            Assert.All(labels, l => Assert.Equal(new[] { 0f, 1f }, new[] { l.FullBorder.alpha, l.ShortBorder.alpha }));
 
             view.LookAtKingdom(3);
             Assert.Equal(new Vector3(1.625f - 0.6f * 16 / 9, infos["#3"].y, 0), Camera());

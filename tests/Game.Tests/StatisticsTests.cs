@@ -89,6 +89,8 @@ namespace Game.Tests
             var wall = Building(BuildingType.Wall, 0, 0);
             wall.Levels[2].Bonuses[BuildingBonusType.DefenceCityBonus] = 12;
             city.Buildings[1] = new BuildingData { Level = 2, Building = wall };
+            city.Buildings[2] = null;
+            user.Fraction = 1;
             user.Research[ResearchType.AllUnitsSpeed] = 1;
             dictionary.Research[ResearchType.AllUnitsSpeed] = new Research();
             dictionary.Research[ResearchType.AllUnitsSpeed].Levels[1] = new ResearchLevel { Bonus = 20 };
@@ -104,6 +106,7 @@ namespace Game.Tests
             Assert.Equal("+6%", ((DetailTownStatisticHead)groups[Language.NewStrongholdStatistics.TroopOffenseDuringDefense].GetChild(0)).Value);
             Assert.Equal("+3.5%", ((DetailTownStatisticHead)groups[Language.NewStrongholdStatistics.MeleeOffense].GetChild(0)).Value);
             Assert.Equal("+12%", ((DetailTownStatisticHead)groups[Language.NewStrongholdStatistics.TroopDefenseDuringDefense].GetChild(0)).Value);
+            Assert.Equal((string)Language.Buildings_2.Name[(int)BuildingType.Wall], ((DetailTownStatisticValue)groups[Language.NewStrongholdStatistics.TroopDefenseDuringDefense].GetChild(1)).Caption);
             Assert.Equal("+10%", ((DetailTownStatisticHead)groups[Language.NewStrongholdStatistics.TroopHealth].GetChild(0)).Value);
             Assert.Equal("+20%", ((DetailTownStatisticHead)groups[Language.NewStrongholdStatistics.ScoutSpeed].GetChild(0)).Value);
             Assert.True(offense.Visible);

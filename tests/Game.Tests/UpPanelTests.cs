@@ -45,6 +45,10 @@ namespace Game.Tests
             PlayerLoop.RunFrames(15);
             var widget = upPanel.KingdomDistanceGameObject.GetComponent<UIWidget>();
             Assert.Equal(0f, widget.alpha);
+            PanelManager.Instance.OpenPanel(typeof(CompetitionInfoPanel));
+            Assert.True(upPanel.KingdomsViewResPanelEnable);
+            PanelManager.Back();
+            Assert.False(upPanel.KingdomsViewResPanelEnable);
 
             view.LookAtKingdom(3);
             PlayerLoop.RunFrames(10);
@@ -115,6 +119,12 @@ namespace Game.Tests
             Assert.Equal(Language.Embassy_Dialog.TownCannotHostSelectedNumberWarriors, embassy.Text);
             Assert.Equal(Language.Embassy_Dialog.AvailableForArmy, embassy.ButtonText);
             Assert.Equal("3", embassy.Count);
+            PanelManager.Back();
+            PanelManager.Back();
+            PlayerLoop.RunFrames(10);
+            city.Units[0].Count = 1;
+            CoreBase.Game.UnitsManager.RaiseChanged();
+            Assert.Equal(2, transfusion.Items.First().Slider.Max);
         }
 
         [Fact]

@@ -248,11 +248,12 @@ namespace Assets.Core.Scripts.NGUIScripts.Dynamic.Controls.BuildingPanel.Castle.
             double value = 0;
             foreach (var building in CoreBase.Game.User.CurrentCity.Buildings.Values)
             {
+                if (building == null) continue;
                 BuildingLevel level;
                 double bonus;
                 if (building.Building.Type == type && building.Building.Levels.TryGetValue(building.Level, out level) && level.Bonuses.TryGetValue(bonusType, out bonus)) value += bonus;
             }
-            return AddRow(group, DataHelper.GetBuildingName((int)type, 0), value, valueInfo, totalValue);
+            return AddRow(group, DataHelper.GetBuildingName((int)type, CoreBase.Game.User.Fraction), value, valueInfo, totalValue);
         }
 
         private static double Boost(System.Collections.Generic.Dictionary<BoostType, double> boosts, BoostType type)

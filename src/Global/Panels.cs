@@ -122,8 +122,8 @@ public class PanelCaptionControl : DynamicControl
 /// <summary>
 /// Shows the panels: the one opened last is the active one; Back closes it and shows the one
 /// under it again. PanelWillChange tells beforehand whether the scene will be visible, with no
-/// panel open or under a dialog; PanelOpened and PanelClosed follow. With show tweens on, the skin's tweener slides
-/// a panel or dialog in, and out before it is hidden and cleaned.
+/// panel open or under a dialog; PanelOpened and PanelClosed follow. With show tweens on, the
+/// skin's tweener slides a panel or dialog in, and out before it is hidden and cleaned.
 /// </summary>
 public class PanelManager : MonoBehaviour
 {

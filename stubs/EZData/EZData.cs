@@ -31,7 +31,9 @@ namespace EZData
     }
 }
 
-/// <summary>The component that hands a view its data context; setting it binds the text bindings under it.</summary>
+/// <summary>
+/// The component that hands a view its data context; setting it binds the text bindings under it.
+/// </summary>
 public class NguiDataContext : UnityEngine.MonoBehaviour
 {
     [System.NonSerialized] private EZData.Context _context;

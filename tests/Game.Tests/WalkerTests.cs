@@ -124,12 +124,23 @@ namespace Game.Tests
             PlayerLoop.RunFrames(3);
             Assert.False(sequence.IsBusy());
             Assert.False(walker);
+
+            var facing = Add<CheckPoint>("Facing");
+            facing.transform.localRotation = Quaternion.Euler(0, 90, 0);
+            var gate = Add<CheckPoint>("Gate");
+            gate.State = Path("Turn", null, facing, new Vector3(0, 0, 100));
+            ((TravelState)gate.State).overridedRotation = true;
+            PlayerLoop.RunFrame();
+            var turning = MakeWalker("woman", 1, "woman__walk__01");
+            gate.SpawnWalker(turning);
+            PlayerLoop.RunFrames(60);
+            Assert.Equal(90f, turning.transform.localEulerAngles.y, 0);
         }
 
         [Fact]
         public void WalkerFindsAnimationsByNameAndAClickPausesItForTheClipsLength()
         {
-            var walker = MakeWalker("man", 30, "man__walk__01", "walk", "wave");
+            var walker = MakeWalker("man", 30, "man__walk__01", "wave");
             walker.ClickAnimations.Add("wave");
             walker.PlayAnimation("WALK", false);
             Assert.True(walker.Animation.IsPlaying("man__walk__01"));
@@ -154,7 +165,7 @@ namespace Game.Tests
             Assert.True(walker.Animation.IsPlaying("wave"));
             PlayerLoop.RunFrames(27);
             Assert.Equal(2f, walker.transform.position.x);
-            Assert.True(walker.Animation.IsPlaying("walk"));
+            Assert.True(walker.Animation.IsPlaying("man__walk__01"));
             Assert.False(walker.CanStateContinue);
             PlayerLoop.RunFrames(8);
             Assert.Equal(2f, walker.transform.position.x);
@@ -162,6 +173,11 @@ namespace Game.Tests
             PlayerLoop.RunFrames(2);
             Assert.True(walker.CanStateContinue);
             Assert.True(walker.transform.position.x > 2);
+
+            var bare = new GameObject("bare").AddComponent<Walker>();
+            bare.PlayAnimation("walk");
+            bare.gameObject.SetActive(false);
+            bare.gameObject.SetActive(true);
         }
     }
 }

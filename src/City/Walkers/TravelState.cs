@@ -140,11 +140,11 @@ namespace City.Walkers
                 Quaternion startRotation;
                 Quaternion targetRotation;
                 DefineRotation(walkerTransform, point, out startRotation, out targetRotation);
-                // The override turns the walker from this object's rotation toward the
-                // checkpoint's or target's rotation, instead of facing the next point.
+                // The override turns the walker from its rotation toward the checkpoint's or
+                // target's rotation, else this object's, instead of facing the next point.
                 if (overridedRotation)
                 {
-                    Quaternion startRotationOverride = transform.localRotation;
+                    Quaternion startRotationOverride = startRotation;
                     Quaternion targetRotationOverride = transform.localRotation;
                     if (TargetCheckPoint != null)
                         targetRotationOverride = TargetCheckPoint.transform.localRotation;

@@ -84,6 +84,7 @@ namespace City.Walkers
                 CoreBase.LogWarning("Can't find animation : " + animationName + " on walker : " + this.gameObject.name);
                 return;
             }
+            stateAnimation = anim.name;
             
             if (!fade)
             {
@@ -128,7 +129,7 @@ namespace City.Walkers
             // Picks a random click animation. It is looked up by exact name, not by separator
             // matching.
             string clickAnimation = (ClickAnimations != null && ClickAnimations.Count > 0) ? ClickAnimations[UnityEngine.Random.Range(0, ClickAnimations.Count)] : null;
-            if (clickAnimation == null)
+            if (clickAnimation == null || Animation == null)
                 return;
 
             var anim = Animation[clickAnimation];
@@ -168,8 +169,9 @@ namespace City.Walkers
 
         public void ContinueState()
         {
-            // Looks the clip up by exact name, not by the separator matching used in
-            // PlayAnimation.
+            // Looks the clip up by the exact name of the clip PlayAnimation found.
+            if (Animation == null)
+                return;
             if (Animation.GetClip(stateAnimation) == null)
             {
                 CoreBase.LogWarning("Can't find animation : " + stateAnimation + " on walker : " + this.gameObject.name);

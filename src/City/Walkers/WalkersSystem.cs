@@ -221,13 +221,12 @@ namespace City.Walkers
                 return;
             }
 
-            var walkerMat = new Material(Shader.Find("Custom/Diffuse Shadowed")) {name = "Diffuse Shadowed"};
-
             if (model.sharedMaterial == null)
             {
                 CoreBase.LogWarning("No material on model: " + model.name);
                 return;
             }
+            var walkerMat = new Material(Shader.Find("Custom/Diffuse Shadowed")) {name = "Diffuse Shadowed"};
             walkerMat.mainTexture = model.sharedMaterial.mainTexture;
             model.sharedMaterial = walkerMat;
             // The receiver's matrix is captured once here. Moving the receiver later does not
@@ -247,6 +246,12 @@ namespace City.Walkers
         {
             if (walker != null)
             {
+                foreach (var renderer in new List<Renderer>(renderersCache.Keys))
+                {
+                    if (!renderer)
+                        renderersCache.Remove(renderer);
+                }
+
                 var models = walker.GetComponentsInChildren<MeshRenderer>(true);
                 foreach(var model in models)
                 {
@@ -266,8 +271,8 @@ namespace City.Walkers
             isDynamicShadows = CityView_v2.Instance.DynamicShadows;
             foreach (var kvp in renderersCache)
             {
-                // Destroyed renderers compare as false in Unity. They are skipped but stay in the
-                // cache.
+                // Destroyed renderers compare as false in Unity. They are skipped here and leave
+                // the cache when the next walker registers.
                 if (!kvp.Key)
                     continue;
 

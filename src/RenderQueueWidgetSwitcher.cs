@@ -24,6 +24,11 @@ public class RenderQueueWidgetSwitcher : MonoBehaviour
 		this._material = this._renderer.material;
 	}
 
+	private void OnDestroy()
+	{
+		UnityEngine.Object.Destroy(this._material);
+	}
+
 	private void OnEnable()
 	{
 		this.CheckIsNeedDisableRenderer();

@@ -118,7 +118,7 @@ public class TimeSlotController : CustomBindingTemplate<double>
 
             // With ShowZeroInMiddle off, zeros between non-zero units are skipped too, so the
             // shown units may not be adjacent.
-            if (!ShowZeroInMiddle && value == 0)
+            if (!ShowZeroInMiddle && value == 0 && visibleSlots != 0)
             {
                 continue;
             }

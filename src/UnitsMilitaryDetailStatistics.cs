@@ -257,9 +257,8 @@ public class UnitsMilitaryDetailStatistics : StatisticDetails<UserCityStatisticH
     }
 
     /// <summary>
-    /// allianceResearchType is accepted but never read in this method, so alliance research does
-    /// not reach the per-unit totals. A None value for any other source skips that source, and a
-    /// row with every source None shows a zero total.
+    /// A None value for a source skips that source, and a row with every source None shows a zero
+    /// total.
     /// </summary>
     private void CreateActionByUnitStatistics(UserCityStatisticHelper helper, string caption, ResearchType researchType, AllianceResearchType allianceResearchType, HeroSkillsType heroSkill, CharacterType characterType, BoostType citySkinBoost = BoostType.None)
     {
@@ -271,6 +270,11 @@ public class UnitsMilitaryDetailStatistics : StatisticDetails<UserCityStatisticH
         if (researchType != ResearchType.None)
         {
             totalValue = helper.ResearchValue(researchType, group, valueInfo, totalValue);
+        }
+
+        if (allianceResearchType != AllianceResearchType.None)
+        {
+            totalValue = helper.AllianceResearchValue(allianceResearchType, group, valueInfo, totalValue);
         }
 
         if (heroSkill != HeroSkillsType.None)

@@ -1,12 +1,14 @@
 using System.Collections.Generic;
 using Braredex.Vikings.Server.API;
 using Braredex.Vikings.Server.API.Dictionary;
+using Braredex.Vikings.Server.API.StatisticKeys.ParticalStatistics;
 
 namespace Data
 {
     /// <summary>
     /// The player: their cities and the one the game shows, their power, researches, statistics
-    /// and the boosts of their items, title, city skin and VIP level.
+    /// and the boosts of their items, title, city skin and VIP level, and their alliance's research
+    /// bonuses.
     /// </summary>
     public class UserData
     {
@@ -27,6 +29,7 @@ namespace Data
         public readonly Dictionary<BoostType, double> DignityBoosts = new Dictionary<BoostType, double>();
         public readonly Dictionary<BoostType, double> CitySkinBoosts = new Dictionary<BoostType, double>();
         public readonly Dictionary<BoostType, double> VipBoosts = new Dictionary<BoostType, double>();
+        public readonly Dictionary<AllianceResearchType, double> AllianceResearch = new Dictionary<AllianceResearchType, double>();
 
         public CityData CurrentCity
         {

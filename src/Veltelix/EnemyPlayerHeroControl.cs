@@ -194,7 +194,11 @@ namespace Veltelix
 		{
 			Helper.StopWait ("EnemyPlayerHeroControl.Hero");
 
-			if (this._heroScene == null) return;
+			if (this._heroScene == null)
+			{
+				if (!weak) this.CleanRenderTexture ();
+				return;
+			}
 			this._heroScene.SetTexture (null);
 			this._heroScene.Clean ();
 			this._heroScene = null;

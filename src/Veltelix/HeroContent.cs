@@ -506,7 +506,11 @@ namespace Veltelix
 			Helper.StopWait("HeroContent.Hero");
 		
 			if (_heroScene == null)
+			{
+				if (!weak)
+					CleanRenderTexture();
 				return;
+			}
 		
 			// The texture is detached before Clean so the scene stops drawing into it.
 			_heroScene.SetTexture(null);

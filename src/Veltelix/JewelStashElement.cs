@@ -55,6 +55,7 @@ namespace Veltelix
             // Unsubscribed before cleaning so a torn-down tile no longer forwards clicks.
             _tile.Clicked -= ClickedHandler;
 
+            RemoveChild(_tile);
             _tile.Clean();
             _tile = null;
         }

@@ -32,7 +32,7 @@ namespace Veltelix
         {
             get
             {
-                return 7;
+                return 8;
             }
         }
 

@@ -105,6 +105,8 @@ namespace Game.Tests
             Assert.Equal(0.5f, bonuses.GetChilds<Veltelix.JewelElementBonus>()[1].AlphaValue);
             element.Remove();
             Assert.Null(tile.Instance);
+            element.Create();
+            Assert.Single(element.GetChilds<Veltelix.JewelStashElementTile>());
         }
 
         [Fact]

@@ -40,7 +40,7 @@ namespace Game.Tests
             CoreBase.Game.Dictionary.Wonders[WonderType.None] = new DictionaryInfo.Wonder { WonderMapIcon = "Wonders/None" };
             AddKingdom(1, 0, 0);
             AddKingdom(2, -1, 0);
-            AddKingdom(3, 5, 9, "");
+            AddKingdom(3, 5, 15, "");
 
             var rig = Make("CameraRig").AddComponent<CameraHelper>();
             var camera = Make("Camera", rig.transform);
@@ -103,7 +103,7 @@ namespace Game.Tests
             var infos = view.GetComponentsInChildren<KingdomsInfoView>().ToDictionary(i => i.Label.KingdomId.text, i => i.transform.position);
             Assert.Equal(new Vector3(266f / 2048 - 0.5f, (2048f - 216) / 2048 - 0.5f, -0.5f), infos["#1"]);
             Assert.Equal(new Vector3(-1 + 1754f / 2048 - 0.5f, (2048f - 202) / 2048 - 0.5f, -0.5f), infos["#2"]);
-            Assert.Equal(new Vector3(1 + 793f / 2048 - 0.5f, -1 + (2048f - 697) / 2048 - 0.5f, -0.5f), infos["#3"]);
+            Assert.Equal(new Vector3(1 + 1026f / 2048 - 0.5f, -1 + (2048f - 2004) / 2048 - 0.5f, -0.5f), infos["#3"]);
             Assert.Equal("KingdomsMap/MainBack", view.GetComponentsInChildren<SpriteRenderer>().First(r => r.transform.localPosition == Vector3.zero && r.sprite != null).sprite.name);
             Assert.Equal(0.4f, CameraHelper.Instance.OrthographicSize, 4);
             Assert.Equal(new Vector3(266f / 2048 - 0.5f, 0.225f, 0), Camera());
@@ -142,10 +142,10 @@ namespace Game.Tests
             Assert.All(labels, l => Assert.Equal(new[] { 0f, 1f }, new[] { l.FullBorder.alpha, l.ShortBorder.alpha }));
 
             view.LookAtKingdom(3);
-            Assert.Equal(new Vector3(1.625f - 0.6f * 16 / 9, infos["#3"].y, 0), Camera());
+            Assert.Equal(new Vector3(1.625f - 0.6f * 16 / 9, -1.625f + 0.6f, 0), Camera());
             Assert.Equal(Camera(), moves.Last());
             view.LookAtKingdom(99);
-            Assert.Equal(new Vector3(1.625f - 0.6f * 16 / 9, infos["#3"].y, 0), Camera());
+            Assert.Equal(new Vector3(1.625f - 0.6f * 16 / 9, -1.625f + 0.6f, 0), Camera());
 
             CoreBase.Game.CompetitionsManager.SetKingdomCompetition(true, 3);
             var arrow = view.GetComponentInChildren<KingdomsCompetitionArrowEffect>();

@@ -296,6 +296,8 @@ namespace Game.Tests
             timer.ShowZeroInMiddle = false;
             timer.SetTime(3600 + 5);
             Assert.Equal("1h 5s", Shown(timer));
+            timer.SetTime(0);
+            Assert.Equal("0s", Shown(timer));
 
             LanguageInitializer.Load(WriteTable(Units, "ja"));
             timer.SetTime(90061);

@@ -6,6 +6,7 @@ using Assets.Core.Scripts.Helpers.ReportBonuses.ReportBonusItems.Keys;
 using Assets.Core.Scripts.NGUIScripts.Dynamic.Controls.BuildingPanel.Castle.Statistics;
 using Braredex.Vikings.Server.API;
 using Braredex.Vikings.Server.API.Dictionary;
+using Braredex.Vikings.Server.API.StatisticKeys.ParticalStatistics;
 using Data;
 using DictionaryInfo;
 using Xunit;
@@ -85,6 +86,7 @@ namespace Game.Tests
             armor.Bonuses[CharacterType.MeleeDamage] = 1;
             city.Hero.Armors.Add(armor);
             user.CitySkinBoosts[BoostType.DamagePerUnitsType_of_Melee] = 2.5;
+            user.AllianceResearch[AllianceResearchType.MeleeDamage] = 4;
             user.VipBoosts[BoostType.VipBonusAllUnitsHealthAll] = 10;
             var wall = Building(BuildingType.Wall, 0, 0);
             wall.Levels[2].Bonuses[BuildingBonusType.DefenceCityBonus] = 12;
@@ -104,7 +106,7 @@ namespace Game.Tests
             Assert.Equal("+15.5%", ((DetailTownStatisticHead)offense.GetChild(0)).Value);
             Assert.Equal(new[] { "+5%", "+3%", "+2%", "+1.5%", "+4%" }, Children(offense).Skip(1).Cast<DetailTownStatisticValue>().Select(r => r.Value));
             Assert.Equal("+6%", ((DetailTownStatisticHead)groups[Language.NewStrongholdStatistics.TroopOffenseDuringDefense].GetChild(0)).Value);
-            Assert.Equal("+3.5%", ((DetailTownStatisticHead)groups[Language.NewStrongholdStatistics.MeleeOffense].GetChild(0)).Value);
+            Assert.Equal("+7.5%", ((DetailTownStatisticHead)groups[Language.NewStrongholdStatistics.MeleeOffense].GetChild(0)).Value);
             Assert.Equal("+12%", ((DetailTownStatisticHead)groups[Language.NewStrongholdStatistics.TroopDefenseDuringDefense].GetChild(0)).Value);
             Assert.Equal((string)Language.Buildings_2.Name[(int)BuildingType.Wall], ((DetailTownStatisticValue)groups[Language.NewStrongholdStatistics.TroopDefenseDuringDefense].GetChild(1)).Caption);
             Assert.Equal("+10%", ((DetailTownStatisticHead)groups[Language.NewStrongholdStatistics.TroopHealth].GetChild(0)).Value);

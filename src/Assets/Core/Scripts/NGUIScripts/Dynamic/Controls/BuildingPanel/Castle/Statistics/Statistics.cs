@@ -2,6 +2,7 @@ using System.Globalization;
 using Braredex.Vikings.Server.API;
 using Braredex.Vikings.Server.API.Dictionary;
 using Braredex.Vikings.Server.API.StatisticKeys.GraphStatistics;
+using Braredex.Vikings.Server.API.StatisticKeys.ParticalStatistics;
 using DictionaryInfo;
 using EZData;
 
@@ -187,6 +188,13 @@ namespace Assets.Core.Scripts.NGUIScripts.Dynamic.Controls.BuildingPanel.Castle.
             var value = CoreBase.Game.User.Research.TryGetValue(type, out level) && CoreBase.Game.Dictionary.Research.TryGetValue(type, out research)
                 && research.Levels.TryGetValue(level, out researchLevel) ? researchLevel.Bonus : 0;
             return AddRow(group, Language.Stronghold_Statistics_Power_Screen.Researches, value, valueInfo, totalValue);
+        }
+
+        public double AllianceResearchValue(AllianceResearchType type, DetailTownStatisticsGroup group, ValueInfo valueInfo, double totalValue)
+        {
+            double value;
+            CoreBase.Game.User.AllianceResearch.TryGetValue(type, out value);
+            return AddRow(group, Language.Common.Alliance, value, valueInfo, totalValue);
         }
 
         public double HeroSkillValues(HeroSkillsType type, DetailTownStatisticsGroup group, ValueInfo valueInfo, double totalValue)

@@ -192,9 +192,7 @@ namespace Assets.Core.Scripts.NGUIScripts.Dynamic.Controls.BuildingPanel.Castle.
 
         public double AllianceResearchValue(AllianceResearchType type, DetailTownStatisticsGroup group, ValueInfo valueInfo, double totalValue)
         {
-            double value;
-            CoreBase.Game.User.AllianceResearch.TryGetValue(type, out value);
-            return AddRow(group, Language.Common.Alliance, value, valueInfo, totalValue);
+            return AddRow(group, Language.Common.Alliance, Boost(CoreBase.Game.User.AllianceResearch, type), valueInfo, totalValue);
         }
 
         public double HeroSkillValues(HeroSkillsType type, DetailTownStatisticsGroup group, ValueInfo valueInfo, double totalValue)
@@ -264,7 +262,7 @@ namespace Assets.Core.Scripts.NGUIScripts.Dynamic.Controls.BuildingPanel.Castle.
             return AddRow(group, DataHelper.GetBuildingName((int)type, CoreBase.Game.User.Fraction), value, valueInfo, totalValue);
         }
 
-        private static double Boost(System.Collections.Generic.Dictionary<BoostType, double> boosts, BoostType type)
+        private static double Boost<TType>(System.Collections.Generic.Dictionary<TType, double> boosts, TType type)
         {
             double value;
             return boosts.TryGetValue(type, out value) ? value : 0;

@@ -38,8 +38,7 @@ namespace Veltelix
 			Transform shading = Control.Instance.transform.Find("shading");
 			shading.GetComponent<UIWidget>().alpha = 1;
 			
-			Transform alpha = Control.Instance.transform;
-			TweenAlpha tweenAlpha = alpha.gameObject.AddComponent<TweenAlpha>();
+			TweenAlpha tweenAlpha = Control.Instance.AddComponent<TweenAlpha>();
 			tweenAlpha.value = 0;
 			Control.UIPanel.alpha = tweenAlpha.from = 0f;
 			tweenAlpha.to = 1f;
@@ -84,8 +83,7 @@ namespace Veltelix
 			}
 		
 			// Settings for the next hide animation
-			Transform alpha = Control.Instance.transform;
-			tweenAlpha = alpha.gameObject.AddComponent<TweenAlpha>();
+			tweenAlpha = Control.Instance.AddComponent<TweenAlpha>();
 			Control.UIPanel.alpha = tweenAlpha.from = 1f;
 			tweenAlpha.to = 0f;
 			tweenAlpha.duration = Duration;

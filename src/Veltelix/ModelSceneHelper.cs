@@ -455,8 +455,7 @@ namespace Veltelix
 
         int GetFlareLayerId(GameObject go)
         {
-            var id = 1;
-            return id;
+            return 1;
         }
 
 		void SetupVFX()

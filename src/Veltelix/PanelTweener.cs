@@ -39,15 +39,14 @@ namespace Veltelix
 				new Keyframe(1, 1, 0, 0));
 			_position.onFinished.Add(new EventDelegate(OnTweenFinish));
 			
-			var alpha = Control.Instance.transform;
-			_alpha = alpha.gameObject.AddComponent<TweenAlpha>();
+			_alpha = Control.Instance.AddComponent<TweenAlpha>();
 			_alpha.value = 0;
 			// Alpha is zeroed before the first frame so the panel does not flash at full opacity.
 			Control.UIPanel.alpha = _alpha.from = 0f;
 			_alpha.to = 1f;
 			_alpha.duration = Duration;
 			_alpha.animationCurve =
-				new AnimationCurve(new Keyframe(0, 0, 0, 0f), new Keyframe(1, 1f, (float) Mathf.PI / 2f, 0f));
+				new AnimationCurve(new Keyframe(0, 0, 0, 0f), new Keyframe(1, 1f, Mathf.PI / 2f, 0f));
 			Control.UIPanel.InvalidateAlpha(true);
 			_alpha.onFinished.Add(new EventDelegate(OnTweenFinish));
 
@@ -87,13 +86,12 @@ namespace Veltelix
 				Object.Destroy(_alpha);
 			}
 
-			var alpha = Control.Instance.transform;
-			_alpha = alpha.gameObject.AddComponent<TweenAlpha>();
+			_alpha = Control.Instance.AddComponent<TweenAlpha>();
 			_alpha.value = 0f;
 			Control.UIPanel.alpha = _alpha.from = 1f;
 			_alpha.to = 0f;
 			_alpha.duration = Duration;
-			_alpha.animationCurve = new AnimationCurve(new Keyframe(0, 0, 0, (float)Mathf.PI / 2), new Keyframe(1, 1, 0, 0));
+			_alpha.animationCurve = new AnimationCurve(new Keyframe(0, 0, 0, Mathf.PI / 2), new Keyframe(1, 1, 0, 0));
 			_alpha.onFinished.Add(new EventDelegate(OnTweenFinish));
 
 			return true;

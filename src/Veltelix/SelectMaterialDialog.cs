@@ -111,7 +111,7 @@ namespace Veltelix
 		protected override string FormatCountValue (int count)
 		{
 			// Adds thousands separators with a comma, so 12345 is shown as "x12,345".
-			return "x" + Helper.FormatNumberWithSeparator ((double)count, ",", false);
+			return "x" + Helper.FormatNumberWithSeparator (count, ",", false);
 		}
 	}
 }

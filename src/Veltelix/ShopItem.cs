@@ -121,7 +121,7 @@ namespace Veltelix
                 // While the inner content is inactive, the size comes from the widget itself.
                 if (!InnerContent.activeInHierarchy)
                 {
-                    return new Point((int) UIWidget.width, (int) UIWidget.height, 0);
+                    return new Point(UIWidget.width, UIWidget.height, 0);
                 }
 
                 var bonusBlockHeight = _bonusBlock != null && _bonusBlock.Visible ? _bonusBlock.PreferableSize.Y : 0;

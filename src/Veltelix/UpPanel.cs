@@ -292,7 +292,7 @@ namespace Veltelix
 		{
 			this.Slider = this.Slider ?? new SliderContext();
 			this.Slider.Init(selectedUnits, this.Unit.Count, 0, this,
-				new Action(this.UpdateCount), "[ae9f86]" + Language.BuildingInfo.YouHave + "[-][de920f] {0}[-]");
+				this.UpdateCount, "[ae9f86]" + Language.BuildingInfo.YouHave + "[-][de920f] {0}[-]");
 		}
 	}
 

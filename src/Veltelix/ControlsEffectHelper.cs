@@ -45,7 +45,7 @@ namespace Veltelix
 			_renderers.Clear();
 		}
 
-		private void PanelChangedHandler(DynamicControl v)
+		private void PanelChangedHandler(DynamicControl panel)
 		{
 			var enabled = PanelManager.Instance.ActivePanel == _parentPanel;
 			foreach (var renderer in _renderers)

@@ -588,17 +588,17 @@ namespace Veltelix
 			UpdateData();
 		}
 
-		private void HeroManagerOnHeroChanged(int data)
+		private void HeroManagerOnHeroChanged(int cityId)
 		{
 			UpdateData();
 		}
 
-		private void HeroManagerOnHeroLevelChanged(int v)
+		private void HeroManagerOnHeroLevelChanged(int level)
 		{
 			UpdateData();
 		}
 
-		private void HeroManagerOnHeroArmorChanged(int v1, List<ArmorData> v2)
+		private void HeroManagerOnHeroArmorChanged(int cityId, List<ArmorData> armors)
 		{
 			UpdateData();
 		}

@@ -183,10 +183,10 @@ namespace Veltelix
             AlphaValue = _count > 0 ? 1.0f : 0.5f;
 
             // Icon is picked by grade number; if none is found, the current icon is kept.
-            string _iconBg = CoreBase.Game.Dictionary.Jewels[_id].GetIconByLevel((int)_classType);
-            if (!string.IsNullOrEmpty(_iconBg))
+            string iconBg = CoreBase.Game.Dictionary.Jewels[_id].GetIconByLevel((int)_classType);
+            if (!string.IsNullOrEmpty(iconBg))
             {
-                SetImage(IconProperty, _iconBg);
+                SetImage(IconProperty, iconBg);
             }
 
             // Frame color by grade; an unlisted grade keeps its current color.

@@ -470,10 +470,10 @@ namespace Veltelix
                 CoreBase.LogWarning("HeroScene: Failed to find fog setter");
             }
 
-            var prof = _scene.GetComponentInChildren<ReflectionProbe>();
-            if (prof)
+            var probe = _scene.GetComponentInChildren<ReflectionProbe>();
+            if (probe)
             {
-                prof.cullingMask = -1;
+                probe.cullingMask = -1;
             } 
             else
             {

@@ -47,9 +47,9 @@ namespace Veltelix
                 var renderers = _arrowBlock.GetComponentsInChildren<Renderer>(true);
                 foreach (var renderer in renderers)
                 {
-                    var localBounds = renderer.bounds;
-                    maxY = Mathf.Max(maxY, localBounds.max.y);
-                    minY = Mathf.Min(minY, localBounds.min.y);
+                    var bounds = renderer.bounds;
+                    maxY = Mathf.Max(maxY, bounds.max.y);
+                    minY = Mathf.Min(minY, bounds.min.y);
                 }
 
                 _researchBlockTop += (int)((maxY - minY) / PanelManager.Instance.BaseNguiObject.transform.lossyScale.x);

@@ -229,9 +229,9 @@ namespace Veltelix
 				// Bearing from the city to the viewed point in map units, in degrees.
 				int xOffset = position.X - cityPoint.X;
 				int yOffset = position.Y - cityPoint.Y;
-				float num = Mathf.Atan2(yOffset, xOffset) * Mathf.Rad2Deg;
+				float angle = Mathf.Atan2(yOffset, xOffset) * Mathf.Rad2Deg;
 				this.DistanceGameObject.transform.FindChild("DistanceArrow").
-				     rotation = Quaternion.AngleAxis(-num, Vector3.forward);
+				     rotation = Quaternion.AngleAxis(-angle, Vector3.forward);
 			}
 			else
 			{

@@ -275,7 +275,6 @@ public class TimeSlotController : CustomBindingTemplate<double>
     public string GetUnitLocalization(int index)
     {
         // Localizations must hold a key for each of the five unit indices.
-        var result = LanguageHelper.Translate(Localizations[index]);
-        return result;
+        return LanguageHelper.Translate(Localizations[index]);
     }
 }

@@ -371,7 +371,7 @@ namespace City.Walkers
                         // delay.
                         return;
                     }
-                    GameObject obj = (GameObject)Instantiate(walkerPrefab);
+                    GameObject obj = Instantiate(walkerPrefab);
                     if (obj != null)
                     {
                         var objTransform = obj.transform;
@@ -402,7 +402,7 @@ namespace City.Walkers
                 }
             }
 
-            lastOk = ActiveWalkers.Count == MaxWalkers ? true : false;
+            lastOk = ActiveWalkers.Count == MaxWalkers;
         }
     }
 }

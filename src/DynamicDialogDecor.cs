@@ -70,11 +70,11 @@ public class DynamicDialogDecor : MonoBehaviour
 		_ypanel = ypanel;
 
 		// Example: top 100, bottom -200, offsets 10 and 5 give height 315.
-		var heightChange = _top - _bottom + TopOffset + BottomOffset;
+		var height = _top - _bottom + TopOffset + BottomOffset;
 		var dy = _ypanel + _top + TopOffset;
 		var position = new Vector3(0, Mathf.Round(dy));
 		Decor.transform.localPosition = position;
-		Decor.height = heightChange;
+		Decor.height = height;
 	}
 
 	[ContextMenu("Reposition decor")]

@@ -539,7 +539,7 @@ public class KingdomsView : MapView {
 		}
     }
 
-    private void PanelManager_PanelOpened(DynamicControl v)
+    private void PanelManager_PanelOpened(DynamicControl panel)
     {
         if (ViewSwitcher.Instance.CurrentView != this)
             return;
@@ -550,7 +550,7 @@ public class KingdomsView : MapView {
 			Ngui.gui.UpPanel.KingdomsViewResPanelEnable = true;
     }
 
-    private void PanelManager_PanelClosed(DynamicControl v)
+    private void PanelManager_PanelClosed(DynamicControl panel)
     {
         if (ViewSwitcher.Instance.CurrentView != this)
             return;

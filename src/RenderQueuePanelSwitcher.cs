@@ -7,12 +7,12 @@ public class RenderQueuePanelSwitcher : MonoBehaviour
 	{
 		// The renderer is hidden while the panel has no draw calls, since no valid queue can be
 		// computed.
-		bool flag = this._renderer == null || this._material == null || this.TargetPanel == null || this.TargetPanel.drawCalls.size < 1;
+		bool disable = this._renderer == null || this._material == null || this.TargetPanel == null || this.TargetPanel.drawCalls.size < 1;
 		if (this._renderer)
 		{
-			this._renderer.enabled = !flag;
+			this._renderer.enabled = !disable;
 		}
-		return flag;
+		return disable;
 	}
 
 	private void Awake()
@@ -55,13 +55,13 @@ public class RenderQueuePanelSwitcher : MonoBehaviour
 		}
 		// Places this material just after the panel's draw calls, e.g. starting queue 3000 with 4
 		// draw calls and offset 1 gives 3005.
-		int num = this.TargetPanel.startingRenderQueue + this.TargetPanel.drawCalls.size + this.QueueOffset;
-		if (this._lastQueue == num)
+		int renderQueue = this.TargetPanel.startingRenderQueue + this.TargetPanel.drawCalls.size + this.QueueOffset;
+		if (this._lastQueue == renderQueue)
 		{
 			return;
 		}
-		this._material.renderQueue = num;
-		this._lastQueue = num;
+		this._material.renderQueue = renderQueue;
+		this._lastQueue = renderQueue;
 	}
 
 	public UIPanel TargetPanel;

@@ -6,12 +6,12 @@ public class RenderQueueWidgetSwitcher : MonoBehaviour
 	{
 		// Hidden while the target widget has no active draw call, since its queue would be
 		// meaningless.
-		bool flag = this._renderer == null || this._material == null || this.Target == null || this.Target.drawCall == null || !this.Target.drawCall.gameObject.activeInHierarchy;
+		bool disable = this._renderer == null || this._material == null || this.Target == null || this.Target.drawCall == null || !this.Target.drawCall.gameObject.activeInHierarchy;
 		if (this._renderer)
 		{
-			this._renderer.enabled = !flag;
+			this._renderer.enabled = !disable;
 		}
-		return flag;
+		return disable;
 	}
 
 	private void Start()

@@ -135,8 +135,7 @@ public class XCommandCenter_MarchMoreDetailed_Screen
 	{
 		get
 		{
-			// The null test goes through JSONNode's equality operator because of the cast.
-			if ((JSONNode)_AmountGradation != (object)null)
+			if (_AmountGradation != null)
 			{
 				return _AmountGradation;
 			}

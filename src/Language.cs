@@ -300,22 +300,22 @@ public class Language
 	}
 
 	/// <summary>
-	/// Appends to the array the table entry for each comma-separated identifier in v, keeping the
-	/// order of v. For example, "id1,id2" adds listId["id1"] and then listId["id2"]. Duplicates are
+	/// Appends to the array the table entry for each comma-separated identifier in ids, keeping
+	/// the order of ids. For example, "id1,id2" adds listId["id1"] and then listId["id2"]. Duplicates are
 	/// added once per occurrence.
 	/// </summary>
-	static public void AddRange(SimpleJson.JSONArray array,string v)
+	static public void AddRange(SimpleJson.JSONArray array,string ids)
 	{
 		// Split does not trim, so "id1, id2" looks up " id2" with its leading space. Empty parts
-		// such as "a,,b" become empty keys. A null v throws here. initialize must have run, or
+		// such as "a,,b" become empty keys. A null ids throws here. initialize must have run, or
 		// listId is null.
-		string[] vv = v.Split(',');
-		for(int i=0;i<vv.Length;i++)
+		string[] keys = ids.Split(',');
+		for(int i=0;i<keys.Length;i++)
 		{
 			// The node is added exactly as the table returns it, with no check that the identifier
 			// exists. What lands in the array for an unknown identifier is whatever SimpleJSON
 			// yields for a missing key.
-			array.Add(listId[vv[i]]);
+			array.Add(listId[keys[i]]);
 		}
 	}
 }

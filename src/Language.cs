@@ -301,8 +301,8 @@ public class Language
 
 	/// <summary>
 	/// Appends to the array the table entry for each comma-separated identifier in ids, keeping
-	/// the order of ids. For example, "id1,id2" adds listId["id1"] and then listId["id2"]. Duplicates are
-	/// added once per occurrence.
+	/// the order of ids. For example, "id1,id2" adds listId["id1"] and then listId["id2"].
+	/// Duplicates are added once per occurrence.
 	/// </summary>
 	static public void AddRange(SimpleJson.JSONArray array,string ids)
 	{
